@@ -12,35 +12,6 @@ namespace WindowsFormsApplication1
         // Attribute der Klasse
 
 
-        // Projekt-Variablen
-
-        private bool bProjektdatenGeaendert;                                // Projektdaten geändert?
-
-        private string strVersion;                                          // Versionsnummer
-        /// <summary>
-        /// Saving writes exactly this many answers per checklist, while loading a "2.00" file reads
-        /// a fixed 39, 7 and 8. Files only round-trip when these counts equal those numbers.
-        /// </summary>
-        private int intChecklisteEnergieeffizienzAnzahlFragen;              // Anzahl Fragen Ckliste Energieeffizienz
-        private int intChecklisteSicherheitAnzahlFragen;                    // Anzahl Fragen Ckliste Sicherheit
-        private int intChecklisteKomfortAnzahlFragen;                       // Anzahl Fragen Ckliste Komfort
-        /// <summary>
-        /// Indexed as [question, 0], with question numbers starting at 1. The first dimension
-        /// therefore needs at least count + 1 rows, because a question number equal to the count
-        /// passes the index checks.
-        /// </summary>
-        private byte[,] bytChecklisteEnergieeffizienzAuswahl;               // Antworten Checkliste Energieeffizienz
-
-
-        private byte[,] bytChecklisteSicherheitAuswahl;                     // Antworten Checkliste Sicherheit
-        private byte[,] bytChecklisteKomfortAuswahl;                        // Antworten Checkliste Komfort
-
-        private byte bytBestimmungsverfahren;                               // Bestimmungsverfahren für Ta Tm Ts Rle Input
-
-        private Projektdaten stProjektdaten;                                // Projektdaten (Name, Beschreibung etc)
-
-
-
         // Methoden
 
         // --------------------------------------------------------------------------

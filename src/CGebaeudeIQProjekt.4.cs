@@ -7,25 +7,6 @@ namespace WindowsFormsApplication1 {
 	/// und die globalen Projektdaten und Energieausweisdaten des aktiven Projekts.
 	/// </summary>
 	public partial class CGebaeudeIQProjekt {
-		/// Anzahl der Werte in den verschiedenen Checklisten
-		private int intChecklisteEnergieeffizienzAnzahlFragen;
-		private int intChecklisteSicherheitAnzahlFragen;
-		private int intChecklisteKomfortAnzahlFragen;
-		/// Datenstruktur für die Zuordnung der WA-WB-WC-WD-Werte einzelner Fragen
-		private string[][,] strChecklisteEnergieeffizienzWertigkeit;
-		// Datenstruktur der Auswahldaten der Energieeffizienz-Checkliste
-		private byte[,] bytChecklisteEnergieeffizienzAuswahl;
-		/// Datenstruktur für die Zuordnung der WA-WB-WC-WD-Werte einzelner Fragen
-		private string[][,] strChecklisteSicherheitWertigkeit;
-		// Datenstruktur der Auswahldaten der Sicherheits-Checkliste
-		private byte[,] bytChecklisteSicherheitAuswahl;
-		/// Datenstruktur für die Zuordnung der WA-WB-WC-WD-Werte einzelner Fragen
-		private string[][,] strChecklisteKomfortWertigkeit;
-		// Datenstruktur der Auswahldaten der Komfort-Checkliste
-		private byte[,] bytChecklisteKomfortAuswahl;
-		/// Strukturvariable mit den Projektdaten
-		private Projektdaten stProjektdaten;
-
 		/// Funktion zur Zählung der WA-, WB-, WC- und WD-Antworten eines Fragenbereichs der Energieeffizienz-Checkliste
 		string ZaehleAnzahlKlassenInChecklisteSub(int intStart, int intEnde, int intAuswertePaket, ref int intKlasseA, ref int intKlasseB, ref int intKlasseC, ref int intKlasseD, ref int intAnzahlFragen, int intFokus) {
 			// The range is inclusive and empty when intEnde is below intStart; callers pass an end

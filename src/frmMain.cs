@@ -67,6 +67,7 @@ namespace WindowsFormsApplication1
         private void frmMain_Load(object sender, EventArgs e)
         {
             frm_SplashScreen objSCR = new frm_SplashScreen();
+            objSCR.Show();
         }
 
         private void Datei_Projektdaten_MenuItem_Click(object sender, EventArgs e)

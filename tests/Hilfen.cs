@@ -1,0 +1,21 @@
+using System.Windows.Forms;
+using Xunit;
+
+namespace WindowsFormsApplication1.Tests
+{
+    static class Hilfen
+    {
+        /// Steuerelement eines Formulars über seinen Namen
+        public static T Element<T>(Control f, string strName) where T : Control
+        {
+            return (T)f.Controls.Find(strName, true)[0];
+        }
+
+        /// Setzt die Antworten einer Checkliste ab Frage 1
+        public static void Antworten(CGebaeudeIQProjekt objGIP, int intCheckliste, params byte[] bytAntworten)
+        {
+            for (int i = 0; i < bytAntworten.Length; i++)
+                Assert.Equal("OK", objGIP.ChecklisteSet(intCheckliste, i + 1, bytAntworten[i]));
+        }
+    }
+}
