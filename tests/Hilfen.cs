@@ -1,6 +1,9 @@
 using System.Windows.Forms;
 using Xunit;
 
+// Windows Forms unter Mono verträgt keine Formulare auf mehreren Threads zugleich
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace WindowsFormsApplication1.Tests
 {
     static class Hilfen
