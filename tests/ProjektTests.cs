@@ -64,12 +64,14 @@ namespace WindowsFormsApplication1.Tests
             string strDatei = TempDatei();
             File.WriteAllBytes(strDatei, new byte[0]);
             Assert.Contains("Fehlernummer 03", new CGebaeudeIQProjekt().ProjektOeffnen(strDatei));
+            File.Delete(strDatei);
 
             // ProjektOeffnen lässt die Datei bei einem Fehler offen, daher eine zweite Datei
             strDatei = TempDatei();
             using (BinaryWriter bw = new BinaryWriter(File.Create(strDatei)))
                 bw.Write("Andere Datei Version 2.00");
             Assert.Contains("Fehlernummer 04", new CGebaeudeIQProjekt().ProjektOeffnen(strDatei));
+            File.Delete(strDatei);
         }
 
         [Fact]
