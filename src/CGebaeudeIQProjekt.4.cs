@@ -402,7 +402,7 @@ namespace WindowsFormsApplication1 {
 		}
 		
 		/// Bestimmt die einzelnen Antworten der Maßnahmenpakte
-		string BestimmeMassnahmenpakete(int intCheckliste, int intMassnahmenpaket, int intAuswerteFokus) {
+		public string BestimmeMassnahmenpakete(int intCheckliste, int intMassnahmenpaket, int intAuswerteFokus) {
 			// The package number is also the column written below, so only columns 1–3 may be
 			// filled; column 0 holds the actual answers.
 			if (intMassnahmenpaket < 1 || intMassnahmenpaket > 3) {

@@ -132,5 +132,35 @@ namespace WindowsFormsApplication1
             if (dblSumme == -1) return -1;
             return (int)Math.Round(dblSumme, MidpointRounding.AwayFromZero);
         }
+
+        /// Liefert die Antwort eines Maßnahmenpakets (Spalte 1 bis 3) auf eine Frage
+        public String MassnahmenpaketAuswahlGet(int intCheckliste, int intMassnahmenpaket, int intFrage, ref byte bytAuswahl)
+        {
+            if (intMassnahmenpaket < 1 || intMassnahmenpaket > 3) return "Falscher Index des Maßnahmenpakets (Fehlernummer 08)";
+
+            if (intCheckliste == 1)
+            {
+                if (intFrage > intChecklisteEnergieeffizienzAnzahlFragen) return "Falscher Index der Frage (Fehlernummer 06)";
+                bytAuswahl = bytChecklisteEnergieeffizienzAuswahl[intFrage, intMassnahmenpaket];
+                return "OK";
+            }
+
+            else if (intCheckliste == 2)
+            {
+                if (intFrage > intChecklisteSicherheitAnzahlFragen) return "Falscher Index der Frage (Fehlernummer 06)";
+                bytAuswahl = bytChecklisteSicherheitAuswahl[intFrage, intMassnahmenpaket];
+                return "OK";
+            }
+
+            else if (intCheckliste == 3)
+            {
+                if (intFrage > intChecklisteKomfortAnzahlFragen) return "Falscher Index der Frage (Fehlernummer 06)";
+                bytAuswahl = bytChecklisteKomfortAuswahl[intFrage, intMassnahmenpaket];
+                return "OK";
+            }
+
+            // Falscher Index der Checkliste
+            return "Falscher Index der Checkliste (Fehlernummer 05)";
+        }
     }
 }

@@ -8,6 +8,7 @@ namespace WindowsFormsApplication1.Tests
 {
     static class Hilfen
     {
+
         /// Steuerelement eines Formulars über seinen Namen
         public static T Element<T>(Control f, string strName) where T : Control
         {
