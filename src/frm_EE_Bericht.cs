@@ -26,6 +26,7 @@ namespace WindowsFormsApplication1
         {
             fh = aufrufer;
             InitializeComponent();
+            printDocument1.PrintController = new CGebaeudeIQDruckRaster();
         }
 
         private void cmdAbbrechen_Click(object sender, EventArgs e)

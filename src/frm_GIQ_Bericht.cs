@@ -19,6 +19,7 @@ namespace WindowsFormsApplication1
             // helpers used in PrintPage.
             fh = aufrufer;
             InitializeComponent();
+            printDocument1.PrintController = new CGebaeudeIQDruckRaster();
         }
 
         // Funktion --------------------------------------------------------------------------
