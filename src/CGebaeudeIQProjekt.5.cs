@@ -115,21 +115,18 @@ namespace WindowsFormsApplication1
         public int BerechneGebaeudeIQ(int intAuswertePaket, int intCheckliste)
         {
             double dblWert, dblSumme = 0;
+            // 0 = Mittel der Checklisten 1 bis 3, sonst nur die eine Checkliste
+            int intVon = (intCheckliste == 0) ? 1 : intCheckliste;
+            int intBis = (intCheckliste == 0) ? 3 : intCheckliste;
 
-            if (intCheckliste >= 1 && intCheckliste <= 3)
-                dblSumme = GebaeudeIQCheckliste(intAuswertePaket, intCheckliste);
-            else if (intCheckliste == 0)
-            {
-                for (int c = 1; c <= 3; c++)
-                {
-                    dblWert = GebaeudeIQCheckliste(intAuswertePaket, c);
-                    if (dblWert == -1) return -1;
-                    dblSumme += dblWert / 3;
-                }
-            }
-            else
+            if (intCheckliste < 0 || intCheckliste > 3)
                 return -1;
-            if (dblSumme == -1) return -1;
+            for (int c = intVon; c <= intBis; c++)
+            {
+                dblWert = GebaeudeIQCheckliste(intAuswertePaket, c);
+                if (dblWert == -1) return -1;
+                dblSumme += dblWert / (intBis - intVon + 1);
+            }
             return (int)Math.Round(dblSumme, MidpointRounding.AwayFromZero);
         }
 
