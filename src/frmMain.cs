@@ -574,8 +574,13 @@ namespace WindowsFormsApplication1
 
         private void GIQ_Homepage_MenuItem_Click(object sender, EventArgs e)
         {
-            // Process.Start with a URL opens it in the user's default browser.
-            System.Diagnostics.Process.Start("http://www.gebaeude-iq.example");
+            // The user's default browser opens the address: on Windows through Process.Start with the URL,
+            // on Unix (Mono) through xdg-open.
+            string strAdresse = "http://www.gebaeude-iq.example";
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                System.Diagnostics.Process.Start("xdg-open", strAdresse);
+            else
+                System.Diagnostics.Process.Start(strAdresse);
         }
 
         private void Hilfe_Ueber_MenuItem_Click(object sender, EventArgs e)

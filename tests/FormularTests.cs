@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Windows.Forms;
 using Xunit;
@@ -49,6 +50,36 @@ namespace WindowsFormsApplication1.Tests
                 Assert.Equal(3, bytPHSub);
                 Assert.Equal("Neubau", strBeschreibung);
                 Assert.True(fh.objGIP.ProjektdatenGeaendert());
+            }
+        }
+
+        [Fact]
+        public void HomepageGehtAnDenBrowser()
+        {
+            // Ein Skript als Browser schreibt die übergebene Adresse in eine Datei
+            string strOrdner = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(strOrdner);
+            string strSkript = Path.Combine(strOrdner, "browser.sh");
+            string strAusgabe = Path.Combine(strOrdner, "adresse.txt");
+            File.WriteAllText(strSkript, "#!/bin/sh\necho \"$1\" >> \"" + strAusgabe + "\"\n");
+            System.Diagnostics.Process.Start("chmod", "+x " + strSkript).WaitForExit();
+            Environment.SetEnvironmentVariable("BROWSER", strSkript);
+            try
+            {
+                using (frmMain fh = new frmMain(""))
+                {
+                    fh.Show();
+                    ((ToolStripMenuItem)fh.MainMenuStrip.Items["Hilfe_ToolStripMenuItem"]).DropDownItems["GIQ_Homepage_MenuItem"].PerformClick();
+                    for (int i = 0; i < 50 && !(File.Exists(strAusgabe) && new FileInfo(strAusgabe).Length > 0); i++)
+                        System.Threading.Thread.Sleep(100);
+                    Assert.Equal("http://www.gebaeude-iq.example", File.ReadAllText(strAusgabe).Trim());
+                    Assert.True(fh.Visible);
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("BROWSER", null);
+                Directory.Delete(strOrdner, true);
             }
         }
     }
