@@ -21,6 +21,8 @@ namespace WindowsFormsApplication1
         /// </summary>
         private frmMain fh;
         private int intCheckliste;              // 1 = Energieeffizienz, 2 = Sicherheit, 3 = Komfort
+        // Farbe der Balken je Checkliste: Energieeffizienz oliv, Sicherheit Maroon, Komfort orange
+        private static readonly Color[] BalkenFarbe = { Color.FromArgb(64, 64, 0), Color.Maroon, Color.FromArgb(255, 128, 0) };
         private int[] intFragen;                // Fragen der Gruppen A, B, ...
         private bool bLetzteSeite;              // letzte Seite: Warnung bei unvollständiger Checkliste
         private bool bAktualisierung;           // unterdrückt CheckedChanged beim Laden und Zurücksetzen
@@ -291,7 +293,7 @@ namespace WindowsFormsApplication1
             {
                 string X = strGruppen.Substring(g, 1);
                 this.lblBalken[g] = new Label();
-                this.lblBalken[g].BackColor = Color.FromArgb(64, 64, 0);
+                this.lblBalken[g].BackColor = BalkenFarbe[intCheckliste - 1];
                 this.lblBalken[g].Font = new Font("Microsoft Sans Serif", 14.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
                 this.lblBalken[g].ForeColor = Color.White;
                 this.lblBalken[g].Name = "lblBalken" + X;
