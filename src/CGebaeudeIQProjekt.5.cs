@@ -10,6 +10,12 @@ namespace WindowsFormsApplication1
         // Mitte des Skalenviertels der Klassen A bis D in Prozent (Skala von 100 % bis 0 %)
         private static readonly double[] dblKlasseProzent = { 0, 87.5, 62.5, 37.5, 12.5 };
 
+        /// Kopf der Auswertungs- und Maßnahmenfenster: Name und Typ des Gebäudes
+        public string GebaeudeText(CGebaeudeIQSprachen objGIS)
+        {
+            return "Gebäude: " + stProjektdaten.strName + "\nGebäudetyp: " + objGIS.GetStrPDGTyp(stProjektdaten.bytGebaeudetyp);
+        }
+
         /// Zählt die Gewichte A bis D der Energieeffizienz-Checkliste; false bei Fehler oder ohne Gewicht
         private bool ZaehleEnergieeffizienz(int intAuswertePaket, int intAuswerteFokus, int[] intKlasse)
         {

@@ -42,12 +42,9 @@ namespace WindowsFormsApplication1
 
         private void frm_EE_Auswertung_Load(object sender, EventArgs e)
         {
-            string strName = "", strBeschreibung = "";
-            byte bytGebaeudetyp = 0, bytPassivhausTyp = 0, bytPassivhausSubtyp = 0;
             double dblProzent, dblThermisch, dblElektrisch;
 
-            fh.objGIP.ProjektdatenGet(ref strName, ref bytGebaeudetyp, ref bytPassivhausTyp, ref bytPassivhausSubtyp, ref strBeschreibung);
-            lblGebaeude.Text = "Gebäude: " + strName + "\nGebäudetyp: " + fh.objGIS.GetStrPDGTyp(bytGebaeudetyp);
+            lblGebaeude.Text = fh.objGIP.GebaeudeText(fh.objGIS);
 
             if (bytVerfahren == 1)
             {

@@ -30,12 +30,9 @@ namespace WindowsFormsApplication1
 
         private void frm_GIQ_Auswertung_Load(object sender, EventArgs e)
         {
-            string strName = "", strBeschreibung = "";
-            byte bytGebaeudetyp = 0, bytPassivhausTyp = 0, bytPassivhausSubtyp = 0;
             int intWert;
 
-            fh.objGIP.ProjektdatenGet(ref strName, ref bytGebaeudetyp, ref bytPassivhausTyp, ref bytPassivhausSubtyp, ref strBeschreibung);
-            lblGebaeude.Text = "Gebäude: " + strName + "\nGebäudetyp: " + fh.objGIS.GetStrPDGTyp(bytGebaeudetyp);
+            lblGebaeude.Text = fh.objGIP.GebaeudeText(fh.objGIS);
 
             // 0 = Gesamtwert, 1 = Energieeffizienz, 2 = Sicherheit, 3 = Komfort
             for (int c = 0; c <= 3; c++)

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace WindowsFormsApplication1
 {
     /// <summary>
-    /// Hilfefenster mit einem Text und einem OK-Button (Erste Schritte, Über).
+    /// Fenster mit einem Text und einem OK-Button (Erste Schritte, Über, Ausschreibungstexte).
     /// </summary>
     public class frm_Hilfe_Text : Form
     {

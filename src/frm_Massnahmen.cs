@@ -37,11 +37,7 @@ namespace WindowsFormsApplication1
 
         private void frm_Massnahmen_Load(object sender, EventArgs e)
         {
-            string strName = "", strBeschreibung = "";
-            byte bytGebaeudetyp = 0, bytPassivhausTyp = 0, bytPassivhausSubtyp = 0;
-
-            fh.objGIP.ProjektdatenGet(ref strName, ref bytGebaeudetyp, ref bytPassivhausTyp, ref bytPassivhausSubtyp, ref strBeschreibung);
-            lblGebaeude.Text = "Gebäude: " + strName + "\nGebäudetyp: " + fh.objGIS.GetStrPDGTyp(bytGebaeudetyp);
+            lblGebaeude.Text = fh.objGIP.GebaeudeText(fh.objGIS);
             // Paket 1 ist vorgewählt; CheckedChanged zeigt es an
             optPaket[0].Checked = true;
         }
