@@ -611,10 +611,15 @@ namespace WindowsFormsApplication1
                 if (objGIP.ProjektdatenGeaendert())
                 {
                     DialogResult Result = MessageBox.Show("Daten wurden geändert\n\nSpeichern?", "Frage", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
-                    // Yes saves through the normal save dialog. The result is not read here, so
-                    // the window still closes even if the save is cancelled or fails.
+                    // Yes saves through the normal save dialog. Cancel, or a save that is
+                    // cancelled or fails, keeps the window open with the project.
                     if (Result == DialogResult.Yes)
+                    {
                         Datei_ProjektSpeichern_MenuItem_Click(sender, e);
+                        e.Cancel = strErgebnis != "OK";
+                    }
+                    else if (Result == DialogResult.Cancel)
+                        e.Cancel = true;
                 }
             }
         }
