@@ -26,6 +26,7 @@ namespace WindowsFormsApplication1
         private int[] intFragen;                // Fragen der Gruppen A, B, ...
         private bool bLetzteSeite;              // letzte Seite: Warnung bei unvollständiger Checkliste
         private bool bAktualisierung;           // unterdrückt CheckedChanged beim Laden und Zurücksetzen
+        private int intGeladen;                 // Gruppen, deren Texte und Antwort geladen sind; nur sie werden gespeichert
 
         private System.ComponentModel.IContainer components = null;
         private Label lblUeberschrift;
@@ -100,6 +101,7 @@ namespace WindowsFormsApplication1
                 lblTitel[g].SetBounds(78, intTop, 1154, intHoehe);
                 lblBalken[g].SetBounds(12, intTop, 50, intHoehe);
                 intTop += intHoehe + 12;
+                intGeladen = g + 1;
             }
             cmdZurueck.Top = intTop;
             cmdAbbrechen.Top = intTop;
@@ -212,12 +214,12 @@ namespace WindowsFormsApplication1
                 AktualisiereEnabledDisabled();
         }
 
-        /// Schreibt die Antwort jeder Gruppe (unsichtbare Antwort = 0); ein Fehler beendet das Speichern
+        /// Schreibt die Antwort jeder geladenen Gruppe (unsichtbare Antwort = 0); ein Fehler beendet das Speichern
         private void SpeichereDaten()
         {
             string Antwort;
 
-            for (int g = 0; g < intFragen.Length; g++)
+            for (int g = 0; g < intGeladen; g++)
             {
                 Antwort = fh.objGIP.ChecklisteSet(intCheckliste, intFragen[g], AuswahlDerGruppe(g));
                 if (Antwort != "OK")

@@ -17,6 +17,11 @@ namespace WindowsFormsApplication1
         /// writes the stored answers.
         /// </summary>
         private frmMain fh;
+        /// <summary>
+        /// Number of questions whose texts and stored answer Load has read. SpeichereDaten writes
+        /// only these, so after a failed load the others keep their stored answers.
+        /// </summary>
+        private int intGeladen;
 
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.Button cmdWeiter;
@@ -133,6 +138,7 @@ namespace WindowsFormsApplication1
                     optAuswahlA0.Checked = true;
                     break;
             }
+            intGeladen = 1;
 
             // *** Externe Klimageraete
             F = 18;
@@ -166,6 +172,7 @@ namespace WindowsFormsApplication1
                     optAuswahlB0.Checked = true;
                     break;
             }
+            intGeladen = 2;
 
             // *** Probleme mit Ursache bei Kondensat
             F = 19;
@@ -210,6 +217,7 @@ namespace WindowsFormsApplication1
                     optAuswahlC0.Checked = true;
                     break;
             }
+            intGeladen = 3;
 
             // *** Feuchte/ Taupunkt-Regelung
             F = 20;
@@ -249,6 +257,7 @@ namespace WindowsFormsApplication1
                     optAuswahlD0.Checked = true;
                     break;
             }
+            intGeladen = 4;
         }
 
         /// <summary>
@@ -416,8 +425,8 @@ namespace WindowsFormsApplication1
 
         /// <summary>
         /// Maps each group's checked button to its stored number, with the hidden button as 0, and
-        /// writes questions 17 to 20 in order. A failed write shows the message and skips the
-        /// questions after it.
+        /// writes questions 17 to 20 in order, as far as Load has read them. A failed write shows
+        /// the message and skips the questions after it.
         /// </summary>
         private void SpeichereDaten()
         {
@@ -425,6 +434,7 @@ namespace WindowsFormsApplication1
             string Antwort;
 
             // *** Notaus-Anlage
+            if (intGeladen < 1) return;
             if (optAuswahlA1.Checked == true)
             {
                 bytAntwort = 1;
@@ -450,6 +460,7 @@ namespace WindowsFormsApplication1
                 return;
             }
             // *** Probleme mit Ext. Klimageraeten
+            if (intGeladen < 2) return;
             if (optAuswahlB1.Checked == true)
             {
                 bytAntwort = 1;
@@ -469,6 +480,7 @@ namespace WindowsFormsApplication1
                 return;
             }
             // *** Probleme mit Ursache bei Kondensat
+            if (intGeladen < 3) return;
             if (optAuswahlC1.Checked == true)
             {
                 bytAntwort = 1;
@@ -500,6 +512,7 @@ namespace WindowsFormsApplication1
                 return;
             }
             // *** Feuchte/ Taupunkt-Regelung
+            if (intGeladen < 4) return;
             if (optAuswahlD1.Checked == true)
             {
                 bytAntwort = 1;

@@ -8,6 +8,11 @@ namespace WindowsFormsApplication1
 	public class frm_GIQ_Checkliste_Komfort_03 : System.Windows.Forms.Form
 	{
 		private WindowsFormsApplication1.frmMain fh;
+		/// <summary>
+		/// Number of items whose texts and stored answer Load has read. SpeichereDaten writes only
+		/// these, so after a failed load the others keep their stored answers.
+		/// </summary>
+		private int intGeladen;
 		
 		public frm_GIQ_Checkliste_Komfort_03(frmMain aufrufer)
 		{
@@ -657,6 +662,7 @@ namespace WindowsFormsApplication1
 				// visible choice appears answered.
 				optAuswahlA0.Checked=true;
 			}
+			intGeladen=1;
 
 			TextStatus=fh.objGIS.ChecklisteGetTexte(3, 7, ref texT1, ref texT2, ref texA1, ref texA2, ref texA3, ref texA4, ref texT3, ref texT4);
 			if (TextStatus!="OK")
@@ -693,6 +699,7 @@ namespace WindowsFormsApplication1
 			{
 				optAuswahlB0.Checked=true;
 			}
+			intGeladen=2;
 
 			TextStatus=fh.objGIS.ChecklisteGetTexte(3, 8, ref texT1, ref texT2, ref texA1, ref texA2, ref texA3, ref texA4, ref texT3, ref texT4);
 			if (TextStatus!="OK")
@@ -736,18 +743,20 @@ namespace WindowsFormsApplication1
 			{
 				optAuswahlC0.Checked=true;
 			}
+			intGeladen=3;
 		}
 		
 				
 		/// <summary>
-		/// Writes the answers for items 6, 7 and 8 in that order as 0 to 4. The first failed write
-		/// shows its message and skips the writes after it.
+		/// Writes the answers for items 6, 7 and 8 that Load has read, in that order as 0 to 4. The
+		/// first failed write shows its message and skips the writes after it.
 		/// </summary>
 		private void SpeichereDaten()
 		{
 			byte Auswahl;
 			string TextStatus;
 			
+			if (intGeladen<1) return;
 			// If no visible option is checked, the hidden one is, and the answer saves as 0.
 			if (optAuswahlA1.Checked) {Auswahl=1;}
 			else if (optAuswahlA2.Checked) {Auswahl=2;}
@@ -760,6 +769,7 @@ namespace WindowsFormsApplication1
 				return;
 			}
 
+			if (intGeladen<2) return;
 			if (optAuswahlB1.Checked) {Auswahl=1;}
 			else if (optAuswahlB2.Checked) {Auswahl=2;}
 			else if (optAuswahlB3.Checked) {Auswahl=3;}
@@ -771,6 +781,7 @@ namespace WindowsFormsApplication1
 				return;
 			}
 
+			if (intGeladen<3) return;
 			if (optAuswahlC1.Checked) {Auswahl=1;}
 			else if (optAuswahlC2.Checked) {Auswahl=2;}
 			else if (optAuswahlC3.Checked) {Auswahl=3;}

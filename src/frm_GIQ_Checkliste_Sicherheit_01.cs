@@ -9,6 +9,11 @@ namespace WindowsFormsApplication1
         /// The calling main window, used for every text and answer read or write on this page.
         /// </summary>
         private frmMain fh;
+        /// <summary>
+        /// Number of questions whose texts and stored answer Load has read. SpeichereDaten writes
+        /// only these, so after a failed load the others keep their stored answers.
+        /// </summary>
+        private int intGeladen;
         
         public frm_GIQ_Checkliste_Sicherheit_01(frmMain aufrufer)
         {
@@ -69,6 +74,7 @@ namespace WindowsFormsApplication1
             else if (i == 3) optAuswahlA3.Checked = true;
             else if (i == 4) optAuswahlA4.Checked = true;
             else optAuswahlA0.Checked = true;
+            intGeladen = 1;
 
             //===========================================================================================
             //Wir müssen zu erst die Texte abholen. 0 ist default bei den Auswahlwerten
@@ -102,6 +108,7 @@ namespace WindowsFormsApplication1
             else if (i == 2) optAuswahlB2.Checked = true;
             else if (i == 3) optAuswahlB3.Checked = true;
             else optAuswahlB0.Checked = true;
+            intGeladen = 2;
 
             //===========================================================================================
             //Wir müssen zu erst die Texte abholen. 0 ist default bei den Auswahlwerten
@@ -135,17 +142,19 @@ namespace WindowsFormsApplication1
             else if (i == 2) optAuswahlC2.Checked = true;
             else if (i == 3) optAuswahlC3.Checked = true;
             else optAuswahlC0.Checked = true;
+            intGeladen = 3;
         }
       
         /// <summary>
-        /// Writes the three answers in order A, B, C under the same (2, n) keys the load step
-        /// reads. The first failed write shows its message and skips the later ones, and nothing is
-        /// returned, so the callers close the page either way.
+        /// Writes the three answers in order A, B, C, as far as the load step has read them, under
+        /// the same (2, n) keys it reads. The first failed write shows its message and skips the
+        /// later ones, and nothing is returned, so the callers close the page either way.
         /// </summary>
         private void SpeichereDaten()
         {
             string strRueckgabe;
             byte i;
+            if (intGeladen < 1) return;
             // This must mirror the mapping in the load step. If no visible option is checked, the
             // hidden A0 is, and the stored value is 0.
             if (optAuswahlA1.Checked) i = 1;
@@ -159,6 +168,7 @@ namespace WindowsFormsApplication1
                 MessageBox.Show(strRueckgabe, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
+            if (intGeladen < 2) return;
             // Question B offers only three options. strAuswahl4 and strAuswahl5 are fetched for it
             // but not shown.
             if (optAuswahlB1.Checked) i = 1;
@@ -171,6 +181,7 @@ namespace WindowsFormsApplication1
                 MessageBox.Show(strRueckgabe, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
+            if (intGeladen < 3) return;
             if (optAuswahlC1.Checked) i = 1;
             else if (optAuswahlC2.Checked) i = 2;
             else if (optAuswahlC3.Checked) i = 3;

@@ -10,6 +10,11 @@ namespace WindowsFormsApplication1
         /// the stored answers. Load and every save go through it, so it must not be null.
         /// </summary>
         frmMain fh;
+        /// <summary>
+        /// Number of questions whose texts and stored answer Load has read. SpeichereDaten writes
+        /// only these, so after a failed load the others keep their stored answers.
+        /// </summary>
+        private int intGeladen;
 
         public frm_GIQ_Checkliste_Sicherheit_02(frmMain aufrufer)
         {
@@ -59,6 +64,7 @@ namespace WindowsFormsApplication1
             else if (bytAuswahlGespeichert == 3) optAuswahlA3.Checked = true;
             else if (bytAuswahlGespeichert == 4) optAuswahlA4.Checked = true;
             else optAuswahlA0.Checked = true;
+            intGeladen = 1;
 
             // Texte holen
             strergebnis = fh.objGIS.ChecklisteGetTexte(2, 5, ref strUeberschrift, ref strSubtext, ref strAuswahl1, ref strAuswahl2, ref strAuswahl3, ref strAuswahl4, ref strKommentar, ref strHinweis);
@@ -88,6 +94,7 @@ namespace WindowsFormsApplication1
             else if (bytAuswahlGespeichert == 2) optAuswahlB2.Checked = true;
             else if (bytAuswahlGespeichert == 3) optAuswahlB3.Checked = true;
             else optAuswahlB0.Checked = true;
+            intGeladen = 2;
 
             // Texte holen
             strergebnis = fh.objGIS.ChecklisteGetTexte(2, 6, ref strUeberschrift, ref strSubtext, ref strAuswahl1, ref strAuswahl2, ref strAuswahl3, ref strAuswahl4, ref strKommentar, ref strHinweis);
@@ -115,6 +122,7 @@ namespace WindowsFormsApplication1
             else if (bytAuswahlGespeichert == 2) optAuswahlC2.Checked = true;
             else if (bytAuswahlGespeichert == 3) optAuswahlC3.Checked = true;
             else optAuswahlC0.Checked = true;
+            intGeladen = 3;
         }
 
         /// <summary>
@@ -126,6 +134,7 @@ namespace WindowsFormsApplication1
             byte bytAuswahl;
             string strErgebnis;
 
+            if (intGeladen < 1) return;
             // Maps the checked button back to the same 1 to 4 numbering that Load reads.
             if (optAuswahlA1.Checked == true) bytAuswahl = 1;
             else if (optAuswahlA2.Checked == true) bytAuswahl = 2;
@@ -140,6 +149,7 @@ namespace WindowsFormsApplication1
                 return;
             }
 
+            if (intGeladen < 2) return;
             if (optAuswahlB1.Checked == true) bytAuswahl = 1;
             else if (optAuswahlB2.Checked == true) bytAuswahl = 2;
             else if (optAuswahlB3.Checked == true) bytAuswahl = 3;
@@ -152,6 +162,7 @@ namespace WindowsFormsApplication1
                 return;
             }
 
+            if (intGeladen < 3) return;
             if (optAuswahlC1.Checked == true) bytAuswahl = 1;
             else if (optAuswahlC2.Checked == true) bytAuswahl = 2;
             else if (optAuswahlC3.Checked == true) bytAuswahl = 3;
