@@ -207,7 +207,7 @@ namespace WindowsFormsApplication1
         {
             // Speichert GIP-Projekt in Datei
 
-            FileStream fs;
+            FileStream fs = null;
             try
             {
                 int i;
@@ -261,7 +261,9 @@ namespace WindowsFormsApplication1
             catch
             {
                 // Any failure while creating or writing lands here. The changed flag stays set, so
-                // the edits still count as unsaved.
+                // the edits still count as unsaved. The file is closed so that it is not left
+                // locked; if the failed write makes closing fail too, the handle is released anyway.
+                try { if (fs != null) fs.Close(); } catch { }
                 return "Versionen der Datendatei inkompatibel / keine gültige GIP-Datendatei (Fehlernummer 01)";
             }
 
@@ -277,7 +279,7 @@ namespace WindowsFormsApplication1
         {
             // Öffnet GIP-Projekt aus Datei
 
-            FileStream fs;
+            FileStream fs = null;
             String strLesen, strOk;
             // Stays empty unless an older format was converted. In that case its message is
             // returned instead of "OK".
@@ -597,6 +599,11 @@ namespace WindowsFormsApplication1
             catch
             {
                 return "Fehler beim Öffnen/Lesen der Datendatei (Fehlernummer 02)";
+            }
+            finally
+            {
+                // Every return above, and the catch, leaves the file closed, so it is not left locked
+                if (fs != null) fs.Close();
             }
 
             // An empty strOk means no conversion took place.

@@ -66,7 +66,7 @@ namespace WindowsFormsApplication1.Tests
             Assert.Contains("Fehlernummer 03", new CGebaeudeIQProjekt().ProjektOeffnen(strDatei));
             File.Delete(strDatei);
 
-            // ProjektOeffnen lässt die Datei bei einem Fehler offen, daher eine zweite Datei
+            // Eine Datei mit fremdem Kopf
             strDatei = TempDatei();
             using (BinaryWriter bw = new BinaryWriter(File.Create(strDatei)))
                 bw.Write("Andere Datei Version 2.00");
