@@ -61,10 +61,10 @@ namespace WindowsFormsApplication1
             // PrintPage draws with these fonts, so they must be set before the first page.
             // BeginPrint runs once per print job, before PrintPage.
             stDruckdaten.fontTitel = new Font("Arial", 18, FontStyle.Bold, GraphicsUnit.Point);
-            stDruckdaten.fontUeberschrift = new Font("Calibri (Body)", 14, FontStyle.Bold, GraphicsUnit.Point);
-            stDruckdaten.fontText = new Font("Calibri (Body)", 10, FontStyle.Regular, GraphicsUnit.Point);
-            stDruckdaten.fontTextKlein = new Font("Calibri (Body)", 8, FontStyle.Italic, GraphicsUnit.Point);
-            stDruckdaten.fontTextGross = new Font("Calibri (Body)", 14, FontStyle.Regular, GraphicsUnit.Point);
+            stDruckdaten.fontUeberschrift = new Font("Calibri", 14, FontStyle.Bold, GraphicsUnit.Point);
+            stDruckdaten.fontText = new Font("Calibri", 10, FontStyle.Regular, GraphicsUnit.Point);
+            stDruckdaten.fontTextKlein = new Font("Calibri", 8, FontStyle.Italic, GraphicsUnit.Point);
+            stDruckdaten.fontTextGross = new Font("Calibri", 14, FontStyle.Regular, GraphicsUnit.Point);
         }
 
         // Seite drucken
@@ -187,12 +187,12 @@ namespace WindowsFormsApplication1
             strText = strGebaeudename;
             // The grey field spans 160 to 730, inside the 747 width. The name is drawn unwrapped,
             // so a long name runs past it.
-            e.Graphics.FillRectangle(new SolidBrush(Color.LightGray), new Rectangle(intLeft + 160, intTop + 30, 570, 23));    // Hintergrund leicht grau
+            e.Graphics.FillRectangle(Brushes.LightGray, new Rectangle(intLeft + 160, intTop + 30, 570, 23));    // Hintergrund leicht grau
             e.Graphics.DrawString(strText, stDruckdaten.fontTextGross, Brushes.Black, intLeft + 160, intTop + 30, new StringFormat());
             strText = "Gebäudetyp";
             e.Graphics.DrawString(strText, stDruckdaten.fontText, Brushes.Black, intLeft + intSpalteStart, intTop + 65, new StringFormat());
             strText = strGebaeudetyp;
-            e.Graphics.FillRectangle(new SolidBrush(Color.LightGray), new Rectangle(intLeft + 160, intTop + 60, 570, 23));    // Hintergrund leicht grau
+            e.Graphics.FillRectangle(Brushes.LightGray, new Rectangle(intLeft + 160, intTop + 60, 570, 23));    // Hintergrund leicht grau
             e.Graphics.DrawString(strText, stDruckdaten.fontTextGross, Brushes.Black, intLeft + 160, intTop + 60, new StringFormat());
 
             intTop += intZeilenhoehe + intEinrueckung;
@@ -230,6 +230,8 @@ namespace WindowsFormsApplication1
                 return;
             }
             e.Graphics.DrawImage(imgGrafik, intLeft + 100, intTop + 80);
+            imgGrafik.Dispose();
+            hndStream.Dispose();
 
             // The arrow's x offset maps the fraction onto the colour scale, with a higher fraction
             // moving it left. For example, 0.40 gives 110 + (1 - 0.40) * 465 = 389, 1.0 gives 110,
@@ -259,14 +261,14 @@ namespace WindowsFormsApplication1
             e.Graphics.DrawString(strText, stDruckdaten.fontText, Brushes.Black, intLeft + intSpalteStart, intTop + 31, new StringFormat());
             strText = "Faktor für thermische Energie:";
             e.Graphics.DrawString(strText, stDruckdaten.fontText, Brushes.Black, intLeft + intSpalteStart, intTop + 53, new StringFormat());
-            e.Graphics.FillRectangle(new SolidBrush(Color.LightGray), new Rectangle(intLeft + intSpalteStart + 210, intTop + 54, 39, 15));   // Hintergrund leicht grau
+            e.Graphics.FillRectangle(Brushes.LightGray, new Rectangle(intLeft + intSpalteStart + 210, intTop + 54, 39, 15));   // Hintergrund leicht grau
             // "#,##0.00" follows the current culture: 1.5 prints as "1,50" under German settings.
             // The grey field is 39 wide, so longer values overrun it.
             strText = dblEEFaktorenHeizung.ToString("#,##0.00");
             e.Graphics.DrawString(strText, stDruckdaten.fontText, Brushes.Black, intLeft + intSpalteStart + 210, intTop + 54, new StringFormat());
             strText = "Faktor für elektrische Energie:";
             e.Graphics.DrawString(strText, stDruckdaten.fontText, Brushes.Black, intLeft + intSpalteStart, intTop + 77, new StringFormat());
-            e.Graphics.FillRectangle(new SolidBrush(Color.LightGray), new Rectangle(intLeft + intSpalteStart + 210, intTop + 78, 39, 15));   // Hintergrund leicht grau
+            e.Graphics.FillRectangle(Brushes.LightGray, new Rectangle(intLeft + intSpalteStart + 210, intTop + 78, 39, 15));   // Hintergrund leicht grau
             strText = dblEEFaktorenLeistung.ToString("#,##0.00");
             e.Graphics.DrawString(strText, stDruckdaten.fontText, Brushes.Black, intLeft + intSpalteStart + 210, intTop + 78, new StringFormat());
             strText = "Passivhaus-Standard";
@@ -332,6 +334,8 @@ namespace WindowsFormsApplication1
                 return;
             }
             e.Graphics.DrawImage(imgGrafik, intLeft + 15, intTop + 45);
+            imgGrafik.Dispose();
+            hndStream.Dispose();
 
             // This returns to the full-width column. intTop advances by the shared row height.
             intLeft = intLeftMargin;
@@ -373,6 +377,8 @@ namespace WindowsFormsApplication1
                 return;
             }
             e.Graphics.DrawImage(imgGrafik, intLeft + 312, intTop);
+            imgGrafik.Dispose();
+            hndStream.Dispose();
         }
 
         private void frm_EE_Bericht_Load(object sender, EventArgs e)

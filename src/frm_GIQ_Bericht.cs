@@ -58,10 +58,10 @@ namespace WindowsFormsApplication1
             // PrintPage draws with these fonts, so they must exist before the first page.
             // BeginPrint creates them once per print job.
             stDruckdaten.fontTitel = new Font("Arial", 18, FontStyle.Bold);
-            stDruckdaten.fontUeberschrift = new Font("Calibri (Body)", 14, FontStyle.Bold);
-            stDruckdaten.fontText = new Font("Calibri (Body)", 10, FontStyle.Regular);
-            stDruckdaten.fontTextKlein = new Font("Calibri (Body)", 8, FontStyle.Italic);
-            stDruckdaten.fontTextGross = new Font("Calibri (Body)", 14, FontStyle.Regular);
+            stDruckdaten.fontUeberschrift = new Font("Calibri", 14, FontStyle.Bold);
+            stDruckdaten.fontText = new Font("Calibri", 10, FontStyle.Regular);
+            stDruckdaten.fontTextKlein = new Font("Calibri", 8, FontStyle.Italic);
+            stDruckdaten.fontTextGross = new Font("Calibri", 14, FontStyle.Regular);
         }
 
         // Funktion --------------------------------------------------------------------------
@@ -152,12 +152,12 @@ namespace WindowsFormsApplication1
             strText = strName;
             // The gray field is filled before the text so the text lies on top. It spans 160 to
             // 730, inside the 747-wide box.
-            e.Graphics.FillRectangle(new SolidBrush(Color.LightGray), new Rectangle(iX + 160, iY + 30, 570, 23));
+            e.Graphics.FillRectangle(Brushes.LightGray, new Rectangle(iX + 160, iY + 30, 570, 23));
             e.Graphics.DrawString(strText, stDruckdaten.fontTextGross, Brushes.Black, iX + 160, iY + 30, new StringFormat());
             strText = "Gebäudetyp";
             e.Graphics.DrawString(strText, stDruckdaten.fontText, Brushes.Black, iX + iXSchritt, iY + 65, new StringFormat());
             strText = strGebaeudetyp;
-            e.Graphics.FillRectangle(new SolidBrush(Color.LightGray), new Rectangle(iX + 160, iY + 60, 570, 23));
+            e.Graphics.FillRectangle(Brushes.LightGray, new Rectangle(iX + 160, iY + 60, 570, 23));
             e.Graphics.DrawString(strText, stDruckdaten.fontTextGross, Brushes.Black, iX + 160, iY + 60, new StringFormat());
 
             // Formular "Hinweise zur Verwendung"
@@ -199,6 +199,8 @@ namespace WindowsFormsApplication1
             }
             // Zusammenfassung
             e.Graphics.DrawImage(bild, iX + 130, iY + 50);
+            bild.Dispose();
+            myStream.Dispose();
             // Maps the score range 50–150 onto a 470-unit span of the scale image, which is drawn
             // at iX + 130, so 50 gives 140, 100 gives 375 and 150 gives 610. Integer division
             // truncates, and values outside 50–150 push the arrow past the ends of the image.
@@ -219,7 +221,7 @@ namespace WindowsFormsApplication1
             // Angaben
             strText = "Gebäude-IQ:";
             e.Graphics.DrawString(strText, stDruckdaten.fontText, Brushes.Black, iX + iXSchritt, iY + 53, new StringFormat());
-            e.Graphics.FillRectangle(new SolidBrush(Color.LightGray), new Rectangle(iX + iXSchritt + 210, iY + 54, 39, 15));
+            e.Graphics.FillRectangle(Brushes.LightGray, new Rectangle(iX + iXSchritt + 210, iY + 54, 39, 15));
             // "#,#0" always prints at least one digit and uses the culture's group separator.
             // Scores of 50–150 never need grouping.
             strText = iPDGGesamt.ToString("#,#0");
@@ -307,7 +309,7 @@ namespace WindowsFormsApplication1
             strText += "Mittelwert von 100 entspricht einem durchschnittlich funktionalem GA-System. Im Rahmen des Berechnungsprozesses ";
             strText += "werden außerdem Vorschläge zu möglichen Erweiterungen von Automationsfunktionen erstellt.\n";
             strText += "\n";
-            strText += "Das übergeordnete Ziel des „Gebäude-IQ‘s“ ist die Einführung einer Vergleichbarkeit zwischen unterschiedlichen Gebäuden";
+            strText += "Das übergeordnete Ziel des „Gebäude-IQ‘s“ ist die Einführung einer Vergleichbarkeit zwischen unterschiedlichen Gebäuden ";
             strText += "sowie des systematischen Umgangs mit den Einzelfunktionen. ";
             e.Graphics.DrawString(strText, stDruckdaten.fontText, Brushes.Black, 
                 new Rectangle(iX+ iXSchritt, iY + 31, iGesamtbreite - 2*iXSchritt, iHoehe - 37), new StringFormat());
@@ -331,6 +333,8 @@ namespace WindowsFormsApplication1
                 return;
             }
             e.Graphics.DrawImage(bild, iX + 312, iY);
+            bild.Dispose();
+            myStream.Dispose();
         }
 
         // Funktion --------------------------------------------------------------------------
