@@ -23,6 +23,10 @@ namespace WindowsFormsApplication1
 
         // Index für Druckzeile
         private int intDruckzeile;
+        // Index für Druckzeile Paket B
+        private int intDruckzeileB;
+        // Klasse und Faktoren stehen schon auf einer früheren Seite
+        private bool bKlasseGedruckt;
 
         public frm_EE_Bericht_neu(frmMain aufrufer)
         {
@@ -48,6 +52,8 @@ namespace WindowsFormsApplication1
 
             // Index für Druckzeile
             intDruckzeile = 0;
+            intDruckzeileB = 0;
+            bKlasseGedruckt = false;
 
 
             // Wurde kein Bericht ausgewählt ?
@@ -157,18 +163,19 @@ namespace WindowsFormsApplication1
             float lineHeight = 0;         // Zeilenhöhe
             float printableHeight = 0;    // Höhe des bedruckfähigen Bereiches
             string strTemp;                 // temporäre Meldung zum Drucken
-
-            // Ränder und Zeilen pro Seite ermitteln
-            leftMargin = e.MarginBounds.Left;
-            topMargin = e.MarginBounds.Top;
-            lineHeight = printFontKlein3.GetHeight(e.Graphics);
-            printableHeight = e.MarginBounds.Height;
-            // Truncated to whole lines. For example, a margin height of 950 over a line height of
-            // 14 gives 67.86, so 67.
-            linesPerPage = (int)(printableHeight / lineHeight);
+            int count = 0;                  // Zeilen der Maßnahmen auf dieser Seite
 
             // Drucker auf mm stellen und PrintPageEventArgs von Ziel
             e.Graphics.PageUnit = GraphicsUnit.Millimeter;
+
+            // Ränder und Zeilen pro Seite ermitteln (MarginBounds in 1/100 Zoll, gezeichnet wird in mm)
+            leftMargin = e.MarginBounds.Left * 0.254f;
+            topMargin = e.MarginBounds.Top * 0.254f;
+            lineHeight = printFontKlein3.GetHeight(e.Graphics);
+            printableHeight = e.MarginBounds.Height * 0.254f;
+            // Truncated to whole lines. For example, a margin height of 246 mm over a line height
+            // of 3.5 mm gives 70.29, so 70.
+            linesPerPage = (int)(printableHeight / lineHeight);
 
             // Offsets für Rand
             int o1 = 12; // Seite und 
@@ -186,13 +193,13 @@ namespace WindowsFormsApplication1
             Pen pPaperOutline = new Pen(System.Drawing.Color.FromArgb(249, 182, 5), (float)0.800);
             // Sizes in points do not follow the PageUnit change.
             Font printHeadingBericht = new Font("Arial", 18, FontStyle.Bold, GraphicsUnit.Point);
-            Font printHeadingUnterBerich = new Font("Calibri (Body)", 14, FontStyle.Bold, GraphicsUnit.Point);     // Calibri wird von Exel und Word gefunden
-            Font printHeadingUnterBerichtAlt = new Font("Calibri (Body)", 14, FontStyle.Regular, GraphicsUnit.Point); // Calibri wird von Exel und Word gefunden
-            Font printHeadingUnterBerichtAlt2 = new Font("Calibri (Body)", 10, FontStyle.Regular, GraphicsUnit.Point); // Calibri wird von Exel und Word gefunden
+            Font printHeadingUnterBerich = new Font("Calibri", 14, FontStyle.Bold, GraphicsUnit.Point);     // Calibri wird von Exel und Word gefunden
+            Font printHeadingUnterBerichtAlt = new Font("Calibri", 14, FontStyle.Regular, GraphicsUnit.Point); // Calibri wird von Exel und Word gefunden
+            Font printHeadingUnterBerichtAlt2 = new Font("Calibri", 10, FontStyle.Regular, GraphicsUnit.Point); // Calibri wird von Exel und Word gefunden
 
             // --- Klasse und Faktoren ---
 
-            if (chkKlasseUndFaktoren.Checked == true)
+            if (chkKlasseUndFaktoren.Checked == true && bKlasseGedruckt == false)
             {
 
                 // Gebäude Name / Bezeichnung
@@ -435,10 +442,10 @@ namespace WindowsFormsApplication1
                         var str1 = assembly.GetManifestResourceStream(resource);
                         var img1 = System.Drawing.Image.FromStream(str1);
                         // This overwrites x. The marker's left edge is 35 mm plus 124 mm for each
-                        // unit the factor lies below 1, truncated to whole millimetres. For 0.25
-                        // that gives 35 + (int)(0.75 × 124) = 35 + 93 = 128. A factor of 1 lands
-                        // at 35, a factor of 0 at 159, and factors above 1 move left of 35.
-                        x = 35 + (int)((1 - serEnergie) * 124);
+                        // unit the factor lies below 1, truncated to whole millimetres. For 0.42
+                        // that gives 35 + (int)(0.58 × 124) = 35 + (int)71.92 = 106. A factor of 1
+                        // lands at 35, a factor of 0 at 159, and factors above 1 move left of 35.
+                        x = 35 + (int)((1 - g_serEnergieNormal) * 124);
                         e.Graphics.DrawImage(img1, x, 100);
                     }
                     if (resource.EndsWith("Bericht_GewichtetesVerfahren.png"))
@@ -446,8 +453,8 @@ namespace WindowsFormsApplication1
                         var str1 = assembly.GetManifestResourceStream(resource);
                         var img1 = System.Drawing.Image.FromStream(str1);
                         // This uses the same mapping as the marker above, drawn 28 mm lower. For
-                        // 0.42 that gives (int)(0.58 × 124) = (int)71.92 = 71, so x = 106.
-                        x = 35 + (int)((1 - g_serEnergieNormal) * 124);
+                        // 0.25 that gives (int)(0.75 × 124) = 93, so x = 128.
+                        x = 35 + (int)((1 - serEnergie) * 124);
                         e.Graphics.DrawImage(img1, x, 128);
                     }
 
@@ -561,12 +568,18 @@ namespace WindowsFormsApplication1
 
                 }
 
+                bKlasseGedruckt = true;
+
+                // Die Maßnahmen beginnen auf einer neuen Seite
+                if (chkMassnahmenpaketA.Checked == true || chkMassnahmenpaketB.Checked == true)
+                {
+                    e.HasMorePages = true;
+                    return;
+                }
             }
 
             if (chkMassnahmenpaketA.Checked == true)
             {
-                int count = 0;
-
                 do
                 {
                     // intDruckzeile is a field reset only in cmdDrucken_Click, so a further page
@@ -613,23 +626,21 @@ namespace WindowsFormsApplication1
                 if (strTemp != "")
                 {
                     // A loop that stopped at linesPerPage leaves strTemp non-empty and asks for
-                    // another page. PrintPage then runs in full again, including Klasse und
-                    // Faktoren if checked, and continues from intDruckzeile.
+                    // another page. PrintPage then runs again and continues from intDruckzeile;
+                    // Klasse und Faktoren are not drawn again.
                     e.HasMorePages = true;
                 }
 
             }
 
 
-            if (chkMassnahmenpaketB.Checked == true)
+            // Package B starts once A is finished, on the line below A's last line
+            if (chkMassnahmenpaketB.Checked == true && e.HasMorePages == false)
             {
-                int count = 0;
-
                 do
                 {
-                    // Package B reads from the same intDruckzeile. When A is also checked, B
-                    // starts at the index where A stopped on this page.
-                    strTemp = strMassnahmenB[intDruckzeile];
+                    // Package B has its own index, so it starts with its own first line.
+                    strTemp = strMassnahmenB[intDruckzeileB];
 
                     // beenden bei nichts
                     if (strTemp == "")
@@ -642,12 +653,12 @@ namespace WindowsFormsApplication1
 
                     // Überschrift fett, zweite Zeile unterstrichen
 
-                    if (intDruckzeile == 1)
+                    if (intDruckzeileB == 1)
                     {
                         e.Graphics.DrawString(strTemp, printFontKlein1, Brushes.Black, leftMargin, yPos, new StringFormat());
 
                     }
-                    else if (intDruckzeile == 2)
+                    else if (intDruckzeileB == 2)
                     {
                         e.Graphics.DrawString(strTemp, printFontKlein2, Brushes.Black, leftMargin, yPos, new StringFormat());
 
@@ -657,7 +668,7 @@ namespace WindowsFormsApplication1
                         e.Graphics.DrawString(strTemp, printFontKlein3, Brushes.Black, leftMargin, yPos, new StringFormat());
 
                     }
-                    intDruckzeile++;
+                    intDruckzeileB++;
                     count++;
 
                 } while (count < linesPerPage);
@@ -751,6 +762,9 @@ namespace WindowsFormsApplication1
             strMassnahmenA[i++] = "Zu Frage 26: Regelung des Sonnenschutzes";
             strMassnahmenA[i++] = "Kombinierte Regelung der Beleuchtung/der Blenden/der HLK-Anlagen (d.h. zusätzliche Berücksichtigung von Beleuchtungsbedarf)";
 
+            // Endemarkierung Paket A
+            strMassnahmenA[i] = "";
+
 
 
             // Inhalt vergeben der Massnahmen vergeben
@@ -765,7 +779,6 @@ namespace WindowsFormsApplication1
             }
 
             // Endemarkierung
-            strMassnahmenA[i] = "";
             strMassnahmenB[i] = "";
 
 

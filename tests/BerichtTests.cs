@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Reflection;
@@ -13,11 +14,16 @@ namespace WindowsFormsApplication1.Tests
         {
             public Bitmap bmpSeite;
             public int intSeiten;
+            public List<Bitmap> lstSeiten = new List<Bitmap>();
+            public float fltDpi;            // Auflösung der Seitenbilder, 0 = wie Bitmap
 
             public override Graphics OnStartPage(PrintDocument document, PrintPageEventArgs e)
             {
                 intSeiten++;
                 bmpSeite = new Bitmap(e.PageBounds.Width, e.PageBounds.Height);
+                if (fltDpi > 0)
+                    bmpSeite.SetResolution(fltDpi, fltDpi);
+                lstSeiten.Add(bmpSeite);
                 Graphics g = Graphics.FromImage(bmpSeite);
                 g.Clear(Color.White);
                 return g;
@@ -59,6 +65,34 @@ namespace WindowsFormsApplication1.Tests
             Assert.True(Gezeichnet(bmp, new Rectangle(x, y + 969, 300, 30)) > 50);
         }
 
+        /// Druckt den Berichtsentwurf mit den angehakten Teilen
+        private static SpeicherDruck DruckeEntwurf(params string[] strTeile)
+        {
+            using (frmMain fh = new frmMain(""))
+            using (frm_EE_Bericht_neu frm = new frm_EE_Bericht_neu(fh))
+            {
+                // Load füllt die Maßnahmenpakete
+                frm.Show();
+                foreach (string strTeil in strTeile)
+                    Hilfen.Element<CheckBox>(frm, strTeil).Checked = true;
+                PrintDocument doc = (PrintDocument)frm.GetType().GetField("printDocument1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm);
+                // Ein Bildpunkt je Millimeter: libgdiplus setzt Text ohne die Umrechnung der Seiteneinheit
+                SpeicherDruck objDruck = new SpeicherDruck { fltDpi = 25.4f };
+                doc.PrintController = objDruck;
+                doc.Print();
+                return objDruck;
+            }
+        }
+
+        /// Die Zeilen einer Seite beginnen an den Rändern von 1 Zoll (25,4 Bildpunkte): links und
+        /// oben davon ist nichts gezeichnet, in den ersten drei Zeilen schon
+        private static void ZeilenAbDemRand(Bitmap bmp)
+        {
+            Assert.Equal(0, Gezeichnet(bmp, new Rectangle(0, 0, 25, bmp.Height)));
+            Assert.Equal(0, Gezeichnet(bmp, new Rectangle(0, 0, bmp.Width, 25)));
+            Assert.True(Gezeichnet(bmp, new Rectangle(25, 25, 100, 12)) > 0);
+        }
+
         private static frmMain HauptfensterMitVollemProjekt()
         {
             frmMain fh = new frmMain("");
@@ -74,6 +108,20 @@ namespace WindowsFormsApplication1.Tests
             using (frmMain fh = HauptfensterMitVollemProjekt())
             using (frm_EE_Bericht frm = new frm_EE_Bericht(fh))
                 DruckeSeite(frm);
+        }
+
+        [Fact]
+        public void BerichtsentwurfDrucktJedenTeilAbDemSeitenrandUndNurEinmal()
+        {
+            // Paket A, dann B mit eigenen Zeilen: zusammen 168 Zeilen auf mindestens drei Seiten
+            List<Bitmap> lstSeiten = DruckeEntwurf("chkMassnahmenpaketA", "chkMassnahmenpaketB").lstSeiten;
+            Assert.True(lstSeiten.Count >= 3);
+            for (int i = 0; i < 3; i++)
+                ZeilenAbDemRand(lstSeiten[i]);
+
+            // Klasse und Faktoren auf Seite 1, die Maßnahmen ab dem Rand der nächsten Seite
+            lstSeiten = DruckeEntwurf("chkKlasseUndFaktoren", "chkMassnahmenpaketA").lstSeiten;
+            ZeilenAbDemRand(lstSeiten[1]);
         }
 
         [Fact]
