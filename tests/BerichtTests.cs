@@ -45,19 +45,32 @@ namespace WindowsFormsApplication1.Tests
             return n;
         }
 
+        /// Das Druckdokument eines Berichtsfensters
+        private static PrintDocument Dokument(Form frmBericht)
+        {
+            return (PrintDocument)frmBericht.GetType().GetField("printDocument1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frmBericht);
+        }
+
+        /// Druckt das Dokument eines Berichtsfensters in Seitenbilder mit der Auflösung (0 = wie Bitmap)
+        private static SpeicherDruck Drucke(Form frmBericht, float fltDpi)
+        {
+            SpeicherDruck objDruck = new SpeicherDruck { fltDpi = fltDpi };
+            Dokument(frmBericht).PrintController = objDruck;
+            Dokument(frmBericht).Print();
+            return objDruck;
+        }
+
         /// Druckt die Seite und prüft, dass Kopf und Fußzeile (969 unter dem oberen Rand) gezeichnet sind
         private static void DruckeSeite(Form frmBericht)
         {
             // Eine fehlende Grafik meldet der Bericht mit einer MessageBox (Fehlernummer 105)
             foreach (string strBild in new[] { "Druck_EE-FarbskalaGross.png", "Druck_EE-FarbskalaKlein.png", "Druck_GIQ-Skala.png", "Druck_Unterschrift.png" })
                 Assert.NotNull(typeof(frmMain).Assembly.GetManifestResourceStream("WindowsFormsApplication1.Resources." + strBild));
-            PrintDocument doc = (PrintDocument)frmBericht.GetType().GetField("printDocument1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frmBericht);
+            PrintDocument doc = Dokument(frmBericht);
             // Der Bericht braucht auf jeder Seite Ränder, sonst meldet er sich mit einer MessageBox
             Assert.True(doc.DefaultPageSettings.PaperSize.Width - 747 > 2 * doc.DefaultPageSettings.HardMarginX);
             Assert.True(doc.DefaultPageSettings.PaperSize.Height - 1060 > 2 * doc.DefaultPageSettings.HardMarginY);
-            SpeicherDruck objDruck = new SpeicherDruck();
-            doc.PrintController = objDruck;
-            doc.Print();
+            SpeicherDruck objDruck = Drucke(frmBericht, 0);
             Assert.Equal(1, objDruck.intSeiten);
             Bitmap bmp = objDruck.bmpSeite;
             int x = (bmp.Width - 747) / 2, y = (bmp.Height - 1060) / 2;
@@ -75,12 +88,8 @@ namespace WindowsFormsApplication1.Tests
                 frm.Show();
                 foreach (string strTeil in strTeile)
                     Hilfen.Element<CheckBox>(frm, strTeil).Checked = true;
-                PrintDocument doc = (PrintDocument)frm.GetType().GetField("printDocument1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm);
                 // Ein Bildpunkt je Millimeter: libgdiplus setzt Text ohne die Umrechnung der Seiteneinheit
-                SpeicherDruck objDruck = new SpeicherDruck { fltDpi = 25.4f };
-                doc.PrintController = objDruck;
-                doc.Print();
-                return objDruck;
+                return Drucke(frm, 25.4f);
             }
         }
 
