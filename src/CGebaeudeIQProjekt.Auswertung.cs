@@ -43,8 +43,8 @@ namespace WindowsFormsApplication1
         {
             if (stProjektdaten.bytGebaeudetyp < 1 || stProjektdaten.bytGebaeudetyp > 9)
                 return null;
-            if (intArt == 1) return intEffizienzfaktorHeizenKuehlen;
-            if (intArt == 2) return intEffizienzfaktorStrom;
+            if (intArt == 1) return dblEffizienzfaktorHeizenKuehlen;
+            if (intArt == 2) return dblEffizienzfaktorStrom;
             return null;
         }
 

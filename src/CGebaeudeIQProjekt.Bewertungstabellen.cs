@@ -521,33 +521,33 @@ namespace WindowsFormsApplication1
             strChecklisteKomfortWertigkeit[8][6, 1] = "";    strChecklisteKomfortWertigkeit[8][6, 2] = "";     strChecklisteKomfortWertigkeit[8][6, 3] = "";     strChecklisteKomfortWertigkeit[8][6, 4] = "";
 
             // Effizienzfaktoren für Berechnung Endenergie-Kennzahlen
-            intEffizienzfaktorHeizenKuehlen = new double[10, 5];
+            dblEffizienzfaktorHeizenKuehlen = new double[10, 5];
             // The factor table fills rows 1 to 9 and columns 1 to 4, so row 0 and column 0 keep
             // the default 0.0. In every row, column 3 is exactly 1.0 and the values satisfy column
             // 1 < column 2 < 1.0 < column 4. For example, row 8 spans 0.60 to 1.56, the widest
             // spread here.
-            intEffizienzfaktorHeizenKuehlen[1, 1] = 0.81; intEffizienzfaktorHeizenKuehlen[1, 2] = 0.88; intEffizienzfaktorHeizenKuehlen[1, 3] = 1.0; intEffizienzfaktorHeizenKuehlen[1, 4] = 1.1;
-            intEffizienzfaktorHeizenKuehlen[2, 1] = 0.70; intEffizienzfaktorHeizenKuehlen[2, 2] = 0.80; intEffizienzfaktorHeizenKuehlen[2, 3] = 1.0; intEffizienzfaktorHeizenKuehlen[2, 4] = 1.51;
-            intEffizienzfaktorHeizenKuehlen[3, 1] = 0.50; intEffizienzfaktorHeizenKuehlen[3, 2] = 0.75; intEffizienzfaktorHeizenKuehlen[3, 3] = 1.0; intEffizienzfaktorHeizenKuehlen[3, 4] = 1.24;
-            intEffizienzfaktorHeizenKuehlen[4, 1] = 0.80; intEffizienzfaktorHeizenKuehlen[4, 2] = 0.88; intEffizienzfaktorHeizenKuehlen[4, 3] = 1.0; intEffizienzfaktorHeizenKuehlen[4, 4] = 1.2;
-            intEffizienzfaktorHeizenKuehlen[5, 1] = 0.86; intEffizienzfaktorHeizenKuehlen[5, 2] = 0.91; intEffizienzfaktorHeizenKuehlen[5, 3] = 1.0; intEffizienzfaktorHeizenKuehlen[5, 4] = 1.31;
-            intEffizienzfaktorHeizenKuehlen[6, 1] = 0.68; intEffizienzfaktorHeizenKuehlen[6, 2] = 0.85; intEffizienzfaktorHeizenKuehlen[6, 3] = 1.0; intEffizienzfaktorHeizenKuehlen[6, 4] = 1.31;
-            intEffizienzfaktorHeizenKuehlen[7, 1] = 0.68; intEffizienzfaktorHeizenKuehlen[7, 2] = 0.77; intEffizienzfaktorHeizenKuehlen[7, 3] = 1.0; intEffizienzfaktorHeizenKuehlen[7, 4] = 1.23;
-            intEffizienzfaktorHeizenKuehlen[8, 1] = 0.60; intEffizienzfaktorHeizenKuehlen[8, 2] = 0.73; intEffizienzfaktorHeizenKuehlen[8, 3] = 1.0; intEffizienzfaktorHeizenKuehlen[8, 4] = 1.56;
-            intEffizienzfaktorHeizenKuehlen[9, 1] = 0.69; intEffizienzfaktorHeizenKuehlen[9, 2] = 0.81; intEffizienzfaktorHeizenKuehlen[9, 3] = 1.0; intEffizienzfaktorHeizenKuehlen[9, 4] = 1.34;
-            intEffizienzfaktorStrom = new double[10, 5];
+            dblEffizienzfaktorHeizenKuehlen[1, 1] = 0.81; dblEffizienzfaktorHeizenKuehlen[1, 2] = 0.88; dblEffizienzfaktorHeizenKuehlen[1, 3] = 1.0; dblEffizienzfaktorHeizenKuehlen[1, 4] = 1.1;
+            dblEffizienzfaktorHeizenKuehlen[2, 1] = 0.70; dblEffizienzfaktorHeizenKuehlen[2, 2] = 0.80; dblEffizienzfaktorHeizenKuehlen[2, 3] = 1.0; dblEffizienzfaktorHeizenKuehlen[2, 4] = 1.51;
+            dblEffizienzfaktorHeizenKuehlen[3, 1] = 0.50; dblEffizienzfaktorHeizenKuehlen[3, 2] = 0.75; dblEffizienzfaktorHeizenKuehlen[3, 3] = 1.0; dblEffizienzfaktorHeizenKuehlen[3, 4] = 1.24;
+            dblEffizienzfaktorHeizenKuehlen[4, 1] = 0.80; dblEffizienzfaktorHeizenKuehlen[4, 2] = 0.88; dblEffizienzfaktorHeizenKuehlen[4, 3] = 1.0; dblEffizienzfaktorHeizenKuehlen[4, 4] = 1.2;
+            dblEffizienzfaktorHeizenKuehlen[5, 1] = 0.86; dblEffizienzfaktorHeizenKuehlen[5, 2] = 0.91; dblEffizienzfaktorHeizenKuehlen[5, 3] = 1.0; dblEffizienzfaktorHeizenKuehlen[5, 4] = 1.31;
+            dblEffizienzfaktorHeizenKuehlen[6, 1] = 0.68; dblEffizienzfaktorHeizenKuehlen[6, 2] = 0.85; dblEffizienzfaktorHeizenKuehlen[6, 3] = 1.0; dblEffizienzfaktorHeizenKuehlen[6, 4] = 1.31;
+            dblEffizienzfaktorHeizenKuehlen[7, 1] = 0.68; dblEffizienzfaktorHeizenKuehlen[7, 2] = 0.77; dblEffizienzfaktorHeizenKuehlen[7, 3] = 1.0; dblEffizienzfaktorHeizenKuehlen[7, 4] = 1.23;
+            dblEffizienzfaktorHeizenKuehlen[8, 1] = 0.60; dblEffizienzfaktorHeizenKuehlen[8, 2] = 0.73; dblEffizienzfaktorHeizenKuehlen[8, 3] = 1.0; dblEffizienzfaktorHeizenKuehlen[8, 4] = 1.56;
+            dblEffizienzfaktorHeizenKuehlen[9, 1] = 0.69; dblEffizienzfaktorHeizenKuehlen[9, 2] = 0.81; dblEffizienzfaktorHeizenKuehlen[9, 3] = 1.0; dblEffizienzfaktorHeizenKuehlen[9, 4] = 1.34;
+            dblEffizienzfaktorStrom = new double[10, 5];
             // This table has the same shape and the same ordering per row, with a narrower spread.
             // Across rows 1 to 9, column 1 ranges from 0.86 to 0.96 and column 4 from 1.04 to
             // 1.10, with column 3 at 1.0. Row 0 and column 0 read as 0.0.
-            intEffizienzfaktorStrom[1, 1] = 0.92; intEffizienzfaktorStrom[1, 2] = 0.93; intEffizienzfaktorStrom[1, 3] = 1.0; intEffizienzfaktorStrom[1, 4] = 1.08;
-            intEffizienzfaktorStrom[2, 1] = 0.87; intEffizienzfaktorStrom[2, 2] = 0.93; intEffizienzfaktorStrom[2, 3] = 1.0; intEffizienzfaktorStrom[2, 4] = 1.1;
-            intEffizienzfaktorStrom[3, 1] = 0.89; intEffizienzfaktorStrom[3, 2] = 0.94; intEffizienzfaktorStrom[3, 3] = 1.0; intEffizienzfaktorStrom[3, 4] = 1.06;
-            intEffizienzfaktorStrom[4, 1] = 0.86; intEffizienzfaktorStrom[4, 2] = 0.93; intEffizienzfaktorStrom[4, 3] = 1.0; intEffizienzfaktorStrom[4, 4] = 1.07;
-            intEffizienzfaktorStrom[5, 1] = 0.96; intEffizienzfaktorStrom[5, 2] = 0.98; intEffizienzfaktorStrom[5, 3] = 1.0; intEffizienzfaktorStrom[5, 4] = 1.05;
-            intEffizienzfaktorStrom[6, 1] = 0.90; intEffizienzfaktorStrom[6, 2] = 0.95; intEffizienzfaktorStrom[6, 3] = 1.0; intEffizienzfaktorStrom[6, 4] = 1.07;
-            intEffizienzfaktorStrom[7, 1] = 0.92; intEffizienzfaktorStrom[7, 2] = 0.96; intEffizienzfaktorStrom[7, 3] = 1.0; intEffizienzfaktorStrom[7, 4] = 1.04;
-            intEffizienzfaktorStrom[8, 1] = 0.91; intEffizienzfaktorStrom[8, 2] = 0.95; intEffizienzfaktorStrom[8, 3] = 1.0; intEffizienzfaktorStrom[8, 4] = 1.08;
-            intEffizienzfaktorStrom[9, 1] = 0.90; intEffizienzfaktorStrom[9, 2] = 0.95; intEffizienzfaktorStrom[9, 3] = 1.0; intEffizienzfaktorStrom[9, 4] = 1.07;
+            dblEffizienzfaktorStrom[1, 1] = 0.92; dblEffizienzfaktorStrom[1, 2] = 0.93; dblEffizienzfaktorStrom[1, 3] = 1.0; dblEffizienzfaktorStrom[1, 4] = 1.08;
+            dblEffizienzfaktorStrom[2, 1] = 0.87; dblEffizienzfaktorStrom[2, 2] = 0.93; dblEffizienzfaktorStrom[2, 3] = 1.0; dblEffizienzfaktorStrom[2, 4] = 1.1;
+            dblEffizienzfaktorStrom[3, 1] = 0.89; dblEffizienzfaktorStrom[3, 2] = 0.94; dblEffizienzfaktorStrom[3, 3] = 1.0; dblEffizienzfaktorStrom[3, 4] = 1.06;
+            dblEffizienzfaktorStrom[4, 1] = 0.86; dblEffizienzfaktorStrom[4, 2] = 0.93; dblEffizienzfaktorStrom[4, 3] = 1.0; dblEffizienzfaktorStrom[4, 4] = 1.07;
+            dblEffizienzfaktorStrom[5, 1] = 0.96; dblEffizienzfaktorStrom[5, 2] = 0.98; dblEffizienzfaktorStrom[5, 3] = 1.0; dblEffizienzfaktorStrom[5, 4] = 1.05;
+            dblEffizienzfaktorStrom[6, 1] = 0.90; dblEffizienzfaktorStrom[6, 2] = 0.95; dblEffizienzfaktorStrom[6, 3] = 1.0; dblEffizienzfaktorStrom[6, 4] = 1.07;
+            dblEffizienzfaktorStrom[7, 1] = 0.92; dblEffizienzfaktorStrom[7, 2] = 0.96; dblEffizienzfaktorStrom[7, 3] = 1.0; dblEffizienzfaktorStrom[7, 4] = 1.04;
+            dblEffizienzfaktorStrom[8, 1] = 0.91; dblEffizienzfaktorStrom[8, 2] = 0.95; dblEffizienzfaktorStrom[8, 3] = 1.0; dblEffizienzfaktorStrom[8, 4] = 1.08;
+            dblEffizienzfaktorStrom[9, 1] = 0.90; dblEffizienzfaktorStrom[9, 2] = 0.95; dblEffizienzfaktorStrom[9, 3] = 1.0; dblEffizienzfaktorStrom[9, 4] = 1.07;
 
             // Voreinstellungen 
             stProjektdaten.strName = "";

@@ -44,7 +44,7 @@ namespace WindowsFormsApplication1
 
         public String ProjektdatenSet(String strPDName,
                                       byte bytPDGebaeudetyp,
-                                      byte bytPDPassivhaustyp, byte bytPDPassivhausSubtyp, String strPDBezeichung)
+                                      byte bytPDPassivhaustyp, byte bytPDPassivhausSubtyp, String strPDBeschreibung)
         {
             // Setzt Projektdaten
 
@@ -69,9 +69,9 @@ namespace WindowsFormsApplication1
                 stProjektdaten.bytPassivhausSubtyp = bytPDPassivhausSubtyp;
                 bProjektdatenGeaendert = true;
             }
-            if (stProjektdaten.strBeschreibung != strPDBezeichung)
+            if (stProjektdaten.strBeschreibung != strPDBeschreibung)
             {
-                stProjektdaten.strBeschreibung = strPDBezeichung;
+                stProjektdaten.strBeschreibung = strPDBeschreibung;
                 bProjektdatenGeaendert = true;
             }
 

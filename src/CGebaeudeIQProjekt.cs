@@ -31,8 +31,8 @@ namespace WindowsFormsApplication1
         private string[][,] strChecklisteKomfortWertigkeit;
         private byte[,] bytChecklisteKomfortAuswahl;
 
-        private double[,] intEffizienzfaktorHeizenKuehlen;
-        private double[,] intEffizienzfaktorStrom;
+        private double[,] dblEffizienzfaktorHeizenKuehlen;
+        private double[,] dblEffizienzfaktorStrom;
 
         /// <summary>
         /// Starts at 0 for every new project object.
