@@ -323,9 +323,7 @@ namespace WindowsFormsApplication1 {
 			else if (intCheckliste == 2) {
 				// The safety and comfort checklists have no dependent questions, so every question
 				// is counted.
-				intZ1 = 1;
-				intZ2 = intChecklisteSicherheitAnzahlFragen;
-				for (int n=intZ1; n<=intZ2; n++) {
+				for (int n=1; n<=intChecklisteSicherheitAnzahlFragen; n++) {
 					intAuswahl = bytChecklisteSicherheitAuswahl[n, intAuswertePaket];
 					if (intAuswahl == 0)   // 0 = Fehler
 						 return "Checkliste unvollständig (Fehlernummer 07)";
@@ -338,9 +336,7 @@ namespace WindowsFormsApplication1 {
 				}
 			} else if (intCheckliste == 3) {
                 //Dies ist die Checkliste Komfort
-				intZ1 = 1;
-				intZ2 = intChecklisteKomfortAnzahlFragen;
-				for (int n=intZ1; n<=intZ2; n++) {
+				for (int n=1; n<=intChecklisteKomfortAnzahlFragen; n++) {
 					intAuswahl = bytChecklisteKomfortAuswahl[n, intAuswertePaket];
 					if (intAuswahl == 0)   // 0 = Fehler
 						 return "Checkliste unvollständig (Fehlernummer 07)";
@@ -367,16 +363,14 @@ namespace WindowsFormsApplication1 {
 			if (strText.Length == 1) {
 				// "A" oder "B" oder "C" oder "D"
 				if (strText[0] == chrBuchstabe) {
-					intReturn = 1;
-					return intReturn;
+					return 1;
 				}
 			} else if (strText.Length == 2) {
 				// "4C"
 				if (strText[1] == chrBuchstabe) {
 					// Convert.ToInt32 on a char gives its character code, so subtracting 48 turns
 					// '0'..'9' into 0..9. Other characters are not checked and give other values.
-					intReturn = Convert.ToInt32(strText[0]) - 48;
-					return intReturn;
+					return Convert.ToInt32(strText[0]) - 48;
 				}
 			} else if (strText.Length == 3) {
 				// "27C": (2)*10+7=27
@@ -408,20 +402,17 @@ namespace WindowsFormsApplication1 {
 			if (intMassnahmenpaket < 1 || intMassnahmenpaket > 3) {
 				return "Falscher Index des Maßnahmenpakets (Fehlernummer 08)";
 			}
-			int intIndex1, intIndex2;
 			byte bytAuswahl, bytSoll;
 			if (intCheckliste == 1) {
                 //Dies ist die Energieeffizienz-Checkliste
-				intIndex1 = 1;
-				intIndex2 = intChecklisteEnergieeffizienzAnzahlFragen;
-				for (int n=intIndex1; n<=intIndex2; n++) {
+				for (int n=1; n<=intChecklisteEnergieeffizienzAnzahlFragen; n++) {
 					// Each package is derived from the actual answer in column 0, not from a lower
 					// package.
 					bytAuswahl = bytChecklisteEnergieeffizienzAuswahl[n, 0];
 					bytSoll = BestimmeSollAuswahl(intCheckliste, n, intMassnahmenpaket, intAuswerteFokus);
 					// Aborting here leaves the questions before n already written for this
 					// package.
-					if (bytSoll == (byte)(63))
+					if (bytSoll == 63)
 						 return "Soll-Auswahl für ein Maßnahmenpaket kann nicht bestimmt werden (Fehlernummer 09)";
 					// A package never lowers an answer: actual 4 with target 2 stays 4, and an
 					// unanswered question (0) takes the target.
@@ -432,12 +423,10 @@ namespace WindowsFormsApplication1 {
 				}
 			} else if (intCheckliste == 2) {
                 //Dies ist die Sicherheits-Checkliste
-				intIndex1 = 1;
-				intIndex2 = intChecklisteSicherheitAnzahlFragen;
-				for (int n=intIndex1; n<=intIndex2; n++) {
+				for (int n=1; n<=intChecklisteSicherheitAnzahlFragen; n++) {
 					bytAuswahl = bytChecklisteSicherheitAuswahl[n, 0];
 					bytSoll = BestimmeSollAuswahl(intCheckliste, n, intMassnahmenpaket, intAuswerteFokus);
-					if (bytSoll == (byte)(63))
+					if (bytSoll == 63)
 						 return "Soll-Auswahl für ein Maßnahmenpaket kann nicht bestimmt werden (Fehlernummer 09)";
 					if (bytAuswahl < bytSoll)
 						 bytChecklisteSicherheitAuswahl[n, intMassnahmenpaket] = bytSoll;
@@ -446,12 +435,10 @@ namespace WindowsFormsApplication1 {
 				}
 			} else if (intCheckliste == 3) {
                 //Dies ist die Komfort-Checkliste
-				intIndex1 = 1;
-				intIndex2 = intChecklisteKomfortAnzahlFragen;
-				for (int n=intIndex1; n<=intIndex2; n++) {
+				for (int n=1; n<=intChecklisteKomfortAnzahlFragen; n++) {
 					bytAuswahl = bytChecklisteKomfortAuswahl[n, 0];
 					bytSoll = BestimmeSollAuswahl(intCheckliste, n, intMassnahmenpaket, intAuswerteFokus);
-					if (bytSoll == (byte)(63))
+					if (bytSoll == 63)
 						 return "Soll-Auswahl für ein Maßnahmenpaket kann nicht bestimmt werden (Fehlernummer 09)";
 					if (bytAuswahl < bytSoll)
 						 bytChecklisteKomfortAuswahl[n, intMassnahmenpaket] = bytSoll;
@@ -468,7 +455,7 @@ namespace WindowsFormsApplication1 {
 		byte BestimmeSollAuswahl(int intCheckliste, int intFrage, int intMassnahmenpaket, int intAuswerteFokus) {
 			// 63 is the error value; callers compare the result against it.
 			if (intMassnahmenpaket < 1 || intMassnahmenpaket > 3) {
-				return (byte)(63);
+				return 63;
 			}
 			int intWA, intWB, intWC, intWD;
 			string strWertigkeit;
@@ -487,7 +474,7 @@ namespace WindowsFormsApplication1 {
 			if (intCheckliste == 1) {
                 //Dies ist die Energieeffizienz-Checkliste
 				if (intFrage < 1 || intFrage > intChecklisteEnergieeffizienzAnzahlFragen)
-					return (byte)(63);   // 63 = Fehler
+					return 63;   // 63 = Fehler
 				int intAW = bytChecklisteEnergieeffizienzAuswahl[intFrage, 0];
 				// The search starts at the current answer, so the target is never below it; 0
 				// counts as answer 1. An answer above 6 skips the loop and yields 63. The table
@@ -515,7 +502,7 @@ namespace WindowsFormsApplication1 {
 					// Only this checklist checks for a missing weighting; below, a null reaches
 					// Wertigkeit and throws.
 					if (strWertigkeit == null)
-						 return (byte)(63);   // 63 = Fehler
+						 return 63;   // 63 = Fehler
 					intWA = Wertigkeit(strWertigkeit, 'A');
 					intWB = Wertigkeit(strWertigkeit, 'B');
 					intWC = Wertigkeit(strWertigkeit, 'C');
@@ -536,14 +523,14 @@ namespace WindowsFormsApplication1 {
 							 return (byte)(n);
 					}
 				}
-				return (byte)(63);   // 63 = Fehler
+				return 63;   // 63 = Fehler
 			} else if (intCheckliste == 2) {
                 //Dies ist die Sicherheits-Checkliste
 				if (intFrage < 1 || intFrage > intChecklisteSicherheitAnzahlFragen)
-					return (byte)(63);   // 63 = Fehler
+					return 63;   // 63 = Fehler
 				// Safety targets are only defined for focus 2, the columns 3 or 4.
 				if (intAuswerteFokus != 2)
-					return (byte)(63);   // 63 = Fehler
+					return 63;   // 63 = Fehler
 				// The search starts at answer 1 rather than the current answer;
 				// BestimmeMassnahmenpakete keeps the higher of the two.
 				for (int n=1; n<=6; n++) {
@@ -565,14 +552,14 @@ namespace WindowsFormsApplication1 {
 							 return (byte)(n);
 					}
 				}
-				return (byte)(63);   // 63 = Fehler
+				return 63;   // 63 = Fehler
 			} else if (intCheckliste == 3) {
                 //Dies ist die Komfort-Checkliste
 				if (intFrage < 1 || intFrage > intChecklisteKomfortAnzahlFragen)
-					return (byte)(63);   // 63 = Fehler
+					return 63;   // 63 = Fehler
 				// Comfort targets are likewise only defined for focus 2.
 				if (intAuswerteFokus != 2)
-					return (byte)(63);   // 63 = Fehler
+					return 63;   // 63 = Fehler
 				for (int n=1; n<=6; n++) {
 					strWertigkeit = strChecklisteKomfortWertigkeit[intFrage][n, intFokus];
 					intWA = Wertigkeit(strWertigkeit, 'A');
@@ -592,10 +579,10 @@ namespace WindowsFormsApplication1 {
 							 return (byte)(n);
 					}
 				}
-				return (byte)(63);   // 63 = Fehler
+				return 63;   // 63 = Fehler
 			} else {
 				//Im Falle eines Fehlers
-				return (byte)(63);   // 63 = Fehler
+				return 63;   // 63 = Fehler
 			}
 		}
 		
