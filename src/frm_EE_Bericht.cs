@@ -83,14 +83,14 @@ namespace WindowsFormsApplication1
             string          strGebaeudetyp;
             int             intLeftMargin, intTopMargin;
             string          strGebaeudename;
-            byte            btGebaeudetyp;
+            byte            bytGebaeudetyp;
             string          strText;
-            byte            btArtHeizwaerme, btAbsenkung;
+            byte            bytPassivhausTyp, bytPassivhausSubtyp;
             double          dblEEKlasseProz;
             double          dblEEKlasseGewichtet;
             double          dblEEFaktorenHeizung;
             double          dblEEFaktorenLeistung;
-            string          strBasispunkt;
+            string          strBeschreibung;
             Assembly        assembly;
             System.IO.Stream    hndStream;
             Image           imgGrafik;
@@ -115,15 +115,15 @@ namespace WindowsFormsApplication1
 
             // Projektdaten holen
             strGebaeudename = "";
-            btGebaeudetyp = 0;
-            btArtHeizwaerme = 0;
-            btAbsenkung = 0;
-            strBasispunkt = "";
+            bytGebaeudetyp = 0;
+            bytPassivhausTyp = 0;
+            bytPassivhausSubtyp = 0;
+            strBeschreibung = "";
             assembly = Assembly.GetExecutingAssembly();
             // The ref arguments need definite assignment, hence the defaults above. These values
             // drive the building section, the radio buttons and the check boxes.
-            fh.objGIP.ProjektdatenGet(ref strGebaeudename, ref btGebaeudetyp, ref btArtHeizwaerme, ref btAbsenkung, ref strBasispunkt);
-            strGebaeudetyp = fh.objGIS.GetStrPDGTyp(btGebaeudetyp);
+            fh.objGIP.ProjektdatenGet(ref strGebaeudename, ref bytGebaeudetyp, ref bytPassivhausTyp, ref bytPassivhausSubtyp, ref strBeschreibung);
+            strGebaeudetyp = fh.objGIS.GetStrPDGTyp(bytGebaeudetyp);
 
             // Energieeffizienz-Klasse nach Norm in Prozent (Wert wird normiert)
             dblEEKlasseProz = fh.objGIP.EnergieeffizienzKlasseNormProzent(0) / 100;
@@ -284,7 +284,7 @@ namespace WindowsFormsApplication1
 
             // A value of 1 fills the "Nein / unbekannt" button and any other value fills "Ja".
             // Offsets 131 and 147 sit 3 below the text rows at 128 and 144.
-            if (btArtHeizwaerme == 1)
+            if (bytPassivhausTyp == 1)
             {
                 intY = 131;
                 fh.objGID.ZeichneRadioButtonGefuellt(e.Graphics, new Point(intLeft + intSpalteStart + 4, intTop + intY));
@@ -300,18 +300,18 @@ namespace WindowsFormsApplication1
             }
 
             intY = 162;
-            // Boxes are only ever filled when "Ja" is selected. Absenkung 1 or 3 fills this box, 2
+            // Boxes are only ever filled when "Ja" is selected. Subtype 1 or 3 fills this box, 2
             // or 3 fills the next, so 3 fills both.
-            if (btArtHeizwaerme != 1 && (btAbsenkung == 1 || btAbsenkung == 3))
-                fh.objGID.ZeichneCheckBoxGefuellt(e.Graphics, new Point(intLeft + intSpalteStart + intEinrueckung * 2, intTop + intY));   // Tagabsenkung
+            if (bytPassivhausTyp != 1 && (bytPassivhausSubtyp == 1 || bytPassivhausSubtyp == 3))
+                fh.objGID.ZeichneCheckBoxGefuellt(e.Graphics, new Point(intLeft + intSpalteStart + intEinrueckung * 2, intTop + intY));   // Heizwärmebedarf
             else
-                fh.objGID.ZeichneCheckBoxLeer(e.Graphics, new Point(intLeft + intSpalteStart + intEinrueckung * 2, intTop + intY));   // Tagabsenkung
+                fh.objGID.ZeichneCheckBoxLeer(e.Graphics, new Point(intLeft + intSpalteStart + intEinrueckung * 2, intTop + intY));   // Heizwärmebedarf
 
             intY = 182;
-            if (btArtHeizwaerme != 1 && (btAbsenkung == 2 || btAbsenkung == 3))
-                fh.objGID.ZeichneCheckBoxGefuellt(e.Graphics, new Point(intLeft + intSpalteStart + intEinrueckung * 2, intTop + intY));   // Nachtabsenkung
+            if (bytPassivhausTyp != 1 && (bytPassivhausSubtyp == 2 || bytPassivhausSubtyp == 3))
+                fh.objGID.ZeichneCheckBoxGefuellt(e.Graphics, new Point(intLeft + intSpalteStart + intEinrueckung * 2, intTop + intY));   // Nutzkältebedarf
             else
-                fh.objGID.ZeichneCheckBoxLeer(e.Graphics, new Point(intLeft + intSpalteStart + intEinrueckung * 2, intTop + intY));   // Nachtabsenkung
+                fh.objGID.ZeichneCheckBoxLeer(e.Graphics, new Point(intLeft + intSpalteStart + intEinrueckung * 2, intTop + intY));   // Nutzkältebedarf
 
             // Both boxes in this row share intTop and height 206.
             intLeft += intZeichenbreite + intEinrueckung;

@@ -82,10 +82,10 @@ namespace WindowsFormsApplication1
             string strName = "";
             byte bGebaeudetyp = 0;
             string strGebaeudetyp;
-            int iPDGGesamt;
-            byte bArtPDG = 0;
-            byte bTeilFunk1 = 0;
-            int iZeigeSkala;
+            int iGebaeudeIQ;
+            byte bPassivhausTyp = 0;
+            byte bPassivhausSubtyp = 0;
+            int iYZeile;
             string strNotizen = "";
             int iZeichenschritt = 2;
             // Zum Laden von eingebetteten Ressourcen
@@ -116,12 +116,12 @@ namespace WindowsFormsApplication1
             }
 
             // Eingaben ermitteln
-            fh.objGIP.ProjektdatenGet(ref strName, ref bGebaeudetyp, ref bArtPDG, ref bTeilFunk1, ref strNotizen);
+            fh.objGIP.ProjektdatenGet(ref strName, ref bGebaeudetyp, ref bPassivhausTyp, ref bPassivhausSubtyp, ref strNotizen);
             strGebaeudetyp = fh.objGIS.GetStrPDGTyp(bGebaeudetyp);
             // Gebäude-IQ berechnen
-            iPDGGesamt = fh.objGIP.BerechneGebaeudeIQ(0,0);
+            iGebaeudeIQ = fh.objGIP.BerechneGebaeudeIQ(0,0);
             // −1 is the calculation's failure value. Nothing is drawn after it.
-            if (iPDGGesamt == -1)
+            if (iGebaeudeIQ == -1)
             {
                 MessageBox.Show("Fehler beim Berechnen des Gebäude-IQ's (Fehlernummer 103)", "Fehler",
                      MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -204,7 +204,7 @@ namespace WindowsFormsApplication1
             // Maps the score range 50–150 onto a 470-unit span of the scale image, which is drawn
             // at iX + 130, so 50 gives 140, 100 gives 375 and 150 gives 610. Integer division
             // truncates, and values outside 50–150 push the arrow past the ends of the image.
-            iBreite = 140 + (((iPDGGesamt - 50)*470)/100);
+            iBreite = 140 + (((iGebaeudeIQ - 50)*470)/100);
             fh.objGID.ZeichnePfeil(e.Graphics, new Point(iX + iBreite, iY+153), true);
             strText = "Gebäude-IQ";
             e.Graphics.DrawString(strText, stDruckdaten.fontText, Brushes.Black, iX + iBreite + 20, iY + 163, new StringFormat());
@@ -224,7 +224,7 @@ namespace WindowsFormsApplication1
             e.Graphics.FillRectangle(Brushes.LightGray, new Rectangle(iX + iXSchritt + 210, iY + 54, 39, 15));
             // "#,#0" always prints at least one digit and uses the culture's group separator.
             // Scores of 50–150 never need grouping.
-            strText = iPDGGesamt.ToString("#,#0");
+            strText = iGebaeudeIQ.ToString("#,#0");
             e.Graphics.DrawString(strText, stDruckdaten.fontText, Brushes.Black, iX + iXSchritt + 210, iY + 54, new StringFormat());
             strText = "Passivhaus-Standard";
             e.Graphics.DrawString(strText, stDruckdaten.fontUeberschrift, Brushes.Black, iX + iXSchritt - iZeichenschritt, iY + 105, new StringFormat());
@@ -237,37 +237,37 @@ namespace WindowsFormsApplication1
             strText = "Nutzkältebedarf ≤ 15 kWh/qm pro Jahr";
             e.Graphics.DrawString(strText, stDruckdaten.fontText, Brushes.Black, iX + iXSchritt + 40, iY + 179, new StringFormat());
             // Radiobutton Passivhausstandard
-            if (bArtPDG == 1)
+            if (bPassivhausTyp == 1)
             {
-                // The code maps bArtPDG == 1 to the filled circle beside "Nein / unbekannt" (text
-                // at 128). Any other value fills the circle beside "Ja" (text at 144).
-                iZeigeSkala = 131;
-                fh.objGID.ZeichneRadioButtonGefuellt(e.Graphics, new Point(iX + iXSchritt + 4, iY + iZeigeSkala));
-                iZeigeSkala = 147;
-                fh.objGID.ZeichneRadioButtonLeer(e.Graphics, new Point(iX + iXSchritt + 4, iY + iZeigeSkala));
+                // The code maps bPassivhausTyp == 1 to the filled circle beside "Nein / unbekannt"
+                // (text at 128). Any other value fills the circle beside "Ja" (text at 144).
+                iYZeile = 131;
+                fh.objGID.ZeichneRadioButtonGefuellt(e.Graphics, new Point(iX + iXSchritt + 4, iY + iYZeile));
+                iYZeile = 147;
+                fh.objGID.ZeichneRadioButtonLeer(e.Graphics, new Point(iX + iXSchritt + 4, iY + iYZeile));
             }
             else
             {
-                iZeigeSkala = 131;
-                fh.objGID.ZeichneRadioButtonLeer(e.Graphics, new Point(iX + iXSchritt + 4, iY + iZeigeSkala));
-                iZeigeSkala = 147;
-                fh.objGID.ZeichneRadioButtonGefuellt(e.Graphics, new Point(iX + iXSchritt + 4, iY + iZeigeSkala));
+                iYZeile = 131;
+                fh.objGID.ZeichneRadioButtonLeer(e.Graphics, new Point(iX + iXSchritt + 4, iY + iYZeile));
+                iYZeile = 147;
+                fh.objGID.ZeichneRadioButtonGefuellt(e.Graphics, new Point(iX + iXSchritt + 4, iY + iYZeile));
 
             }
             // Checkboxen Teilpassivhaus
-            iZeigeSkala = 162;
-            // Checkboxes are only filled when bArtPDG is not 1. bTeilFunk1 acts as two flags: 1
-            // marks the heat-demand line, 2 marks the cooling-demand line, and 3 marks both. Any
-            // other value leaves both empty.
-            if ((bArtPDG != 1) && ((bTeilFunk1 == 1) || (bTeilFunk1 == 3)))
-                fh.objGID.ZeichneCheckBoxGefuellt(e.Graphics, new Point(iX + iXSchritt + 20, iY + iZeigeSkala));
+            iYZeile = 162;
+            // Checkboxes are only filled when bPassivhausTyp is not 1. bPassivhausSubtyp acts as
+            // two flags: 1 marks the heat-demand line, 2 marks the cooling-demand line, and 3 marks
+            // both. Any other value leaves both empty.
+            if ((bPassivhausTyp != 1) && ((bPassivhausSubtyp == 1) || (bPassivhausSubtyp == 3)))
+                fh.objGID.ZeichneCheckBoxGefuellt(e.Graphics, new Point(iX + iXSchritt + 20, iY + iYZeile));
             else
-                fh.objGID.ZeichneCheckBoxLeer(e.Graphics, new Point(iX + iXSchritt + 20, iY + iZeigeSkala));
-            iZeigeSkala = 182;
-            if ((bArtPDG != 1) && ((bTeilFunk1 == 2) || (bTeilFunk1 == 3)))
-                fh.objGID.ZeichneCheckBoxGefuellt(e.Graphics, new Point(iX + iXSchritt + 20, iY + iZeigeSkala));
+                fh.objGID.ZeichneCheckBoxLeer(e.Graphics, new Point(iX + iXSchritt + 20, iY + iYZeile));
+            iYZeile = 182;
+            if ((bPassivhausTyp != 1) && ((bPassivhausSubtyp == 2) || (bPassivhausSubtyp == 3)))
+                fh.objGID.ZeichneCheckBoxGefuellt(e.Graphics, new Point(iX + iXSchritt + 20, iY + iYZeile));
             else
-                fh.objGID.ZeichneCheckBoxLeer(e.Graphics, new Point(iX + iXSchritt + 20, iY + iZeigeSkala));
+                fh.objGID.ZeichneCheckBoxLeer(e.Graphics, new Point(iX + iXSchritt + 20, iY + iYZeile));
 
             // Info-Formular
             iX += iBreite + iXSchritt;
