@@ -135,11 +135,11 @@ namespace WindowsFormsApplication1
             double g_elek_ener = 1.01;
 
             // Only the value 1 is tested below. Every other value takes the "Ja" path and lets
-            // _Passivhaus choose the boxes.
-            byte GebKlasse = 2;                 // 1 = Passivhaus-Standard Nein / unbekannt
+            // bytPassivhausSubtyp choose the boxes.
+            byte bytPassivhausTyp = 2;          // 1 = Passivhaus-Standard Nein / unbekannt
                                                 // sonst = Ja
 
-            byte _Passivhaus = 3;               // 0 = keine Angabe
+            byte bytPassivhausSubtyp = 3;       // 0 = keine Angabe
                                                 // 1 = Heizwärmebedarf ≤ 15 kWh/qm pro Jahr
                                                 // 2 = Nutzkältebedarf ≤ 15 kWh/qm pro Jahr
                                                 // 3 = beide
@@ -190,10 +190,10 @@ namespace WindowsFormsApplication1
             int y = o2;  // Startposition Y-Wert
 
             // The width is in page units, so 0.8 mm once PageUnit is millimetres.
-            Pen pPaperOutline = new Pen(System.Drawing.Color.FromArgb(249, 182, 5), (float)0.800);
+            Pen pPaperOutline = new Pen(System.Drawing.Color.FromArgb(249, 182, 5), 0.8f);
             // Sizes in points do not follow the PageUnit change.
             Font printHeadingBericht = new Font("Arial", 18, FontStyle.Bold, GraphicsUnit.Point);
-            Font printHeadingUnterBerich = new Font("Calibri", 14, FontStyle.Bold, GraphicsUnit.Point);     // Calibri wird von Exel und Word gefunden
+            Font printHeadingUnterBericht = new Font("Calibri", 14, FontStyle.Bold, GraphicsUnit.Point);     // Calibri wird von Exel und Word gefunden
             Font printHeadingUnterBerichtAlt = new Font("Calibri", 14, FontStyle.Regular, GraphicsUnit.Point); // Calibri wird von Exel und Word gefunden
             Font printHeadingUnterBerichtAlt2 = new Font("Calibri", 10, FontStyle.Regular, GraphicsUnit.Point); // Calibri wird von Exel und Word gefunden
 
@@ -244,7 +244,7 @@ namespace WindowsFormsApplication1
                 AbgerundetesRechteck(e.Graphics, pPaperOutline, new Rectangle(x, y, 189, 29), 3, 3);
 
                 printTextBericht = "Gebäudedaten";
-                e.Graphics.DrawString(printTextBericht, printHeadingUnterBerich, Brushes.Black, x + 4, y + 2, new StringFormat());
+                e.Graphics.DrawString(printTextBericht, printHeadingUnterBericht, Brushes.Black, x + 4, y + 2, new StringFormat());
 
                 printTextBerichtUnter = "Name / Bezeichnung";
                 e.Graphics.DrawString(printTextBerichtUnter, printHeadingUnterBerichtAlt, Brushes.Black, x + 4, y + o2 + 7, new StringFormat());
@@ -269,7 +269,7 @@ namespace WindowsFormsApplication1
 
                 // --- Bereich 3 
                 printTextBericht = "Hinweise zur Verwendung";
-                e.Graphics.DrawString(printTextBericht, printHeadingUnterBerich, Brushes.Black, x + 4, y + 2, new StringFormat());
+                e.Graphics.DrawString(printTextBericht, printHeadingUnterBericht, Brushes.Black, x + 4, y + 2, new StringFormat());
 
                 AbgerundetesRechteck(e.Graphics, pPaperOutline, new Rectangle(x, y, 189, 33), 3, 3);
 
@@ -293,7 +293,7 @@ namespace WindowsFormsApplication1
 
                 // --- Bereich 4                        
                 printTextBericht = "Energieeffizienz-Klasse";
-                e.Graphics.DrawString(printTextBericht, printHeadingUnterBerich, Brushes.Black, x + 4, y + 2, new StringFormat());
+                e.Graphics.DrawString(printTextBericht, printHeadingUnterBericht, Brushes.Black, x + 4, y + 2, new StringFormat());
                 // Rechteck für Bereich
                 AbgerundetesRechteck(e.Graphics, pPaperOutline, new Rectangle(x, y, 189, 50), 3, 3);
 
@@ -311,7 +311,7 @@ namespace WindowsFormsApplication1
                 AbgerundetesRechteck(e.Graphics, pPaperOutline, new Rectangle(x, y, 79, 53), 3, 3);
 
                 printTextBericht = "Energieeffizienz-Faktoren";
-                e.Graphics.DrawString(printTextBericht, printHeadingUnterBerich, Brushes.Black, x + 4, y + 2, new StringFormat());
+                e.Graphics.DrawString(printTextBericht, printHeadingUnterBericht, Brushes.Black, x + 4, y + 2, new StringFormat());
 
                 printTextBerichtUnter = "(gewichtetes Verfahren)";
                 e.Graphics.DrawString(printTextBerichtUnter, printHeadingUnterBerichtAlt2, Brushes.Black, x + 4, y + 8, new StringFormat());
@@ -333,7 +333,7 @@ namespace WindowsFormsApplication1
                 e.Graphics.DrawString(printTextBerichtUnter, printHeadingUnterBerichtAlt2, Brushes.Black, x + 53, y + 20, new StringFormat());
 
                 printTextBerichtUnter = "Passivhaus-Standard";
-                e.Graphics.DrawString(printTextBerichtUnter, printHeadingUnterBerich, Brushes.Black, x + 4, y + 27, new StringFormat());
+                e.Graphics.DrawString(printTextBerichtUnter, printHeadingUnterBericht, Brushes.Black, x + 4, y + 27, new StringFormat());
 
                 printTextBerichtUnter = "Nein / unbekannt";
                 e.Graphics.DrawString(printTextBerichtUnter, printHeadingUnterBerichtAlt2, Brushes.Black, x + 9, y + 33, new StringFormat());
@@ -392,7 +392,7 @@ namespace WindowsFormsApplication1
                 // --- Bereich 6  
                 AbgerundetesRechteck(e.Graphics, pPaperOutline, new Rectangle(x, y, 189, 51), 3, 3);
                 printTextBericht = "Erläuterungen";
-                e.Graphics.DrawString(printTextBericht, printHeadingUnterBerich, Brushes.Black, x + 4, y + 2, new StringFormat());
+                e.Graphics.DrawString(printTextBericht, printHeadingUnterBericht, Brushes.Black, x + 4, y + 2, new StringFormat());
 
                 printTextBerichtUnter = "Die Energieeffizienz-Klasse ist eine Bewertung der Gebäudeautomation in Bezug auf Energieeffizienz und " +
                     "unterscheidet in die Klassen A (hoch energieeffizientes Gebäudeautomations-System mit Funktionen des " +
@@ -471,10 +471,9 @@ namespace WindowsFormsApplication1
                     {
                         var str1 = assembly.GetManifestResourceStream(resource);
                         var img1 = System.Drawing.Image.FromStream(str1);
-                        // x - x cancels, so this lands at o1 + 79 = 91 mm whatever value the
-                        // marker images left in x. The same holds for every later x - x position.
+                        // o1 + 79 = 91 mm, whatever value the marker images left in x.
                         // 252 mm is just below area 6, which starts at 198 and ends at 249.
-                        e.Graphics.DrawImage(img1, x - x + o1 + 79, 252);
+                        e.Graphics.DrawImage(img1, o1 + 79, 252);
                     }
 
                     // The fixed y values match the text lines of area 5, which starts at y = 143.
@@ -485,16 +484,16 @@ namespace WindowsFormsApplication1
                     {
                         var str1 = assembly.GetManifestResourceStream(resource);
                         var img1 = System.Drawing.Image.FromStream(str1);
-                        // Only GebKlasse 1 fills the "Nein" circle, and every other value fills
-                        // "Ja". With the empty circle below, each spot gets exactly one of the two
-                        // images, so resource order does not matter.
-                        if (GebKlasse == 1)
+                        // Only bytPassivhausTyp 1 fills the "Nein" circle, and every other value
+                        // fills "Ja". With the empty circle below, each spot gets exactly one of
+                        // the two images, so resource order does not matter.
+                        if (bytPassivhausTyp == 1)
                         {
-                            e.Graphics.DrawImage(img1, x - x + o1 + 5, 176);
+                            e.Graphics.DrawImage(img1, o1 + 5, 176);
                         }
                         else
                         {
-                            e.Graphics.DrawImage(img1, x - x + o1 + 5, 180);
+                            e.Graphics.DrawImage(img1, o1 + 5, 180);
                         }
                     }
 
@@ -502,13 +501,13 @@ namespace WindowsFormsApplication1
                     {
                         var str1 = assembly.GetManifestResourceStream(resource);
                         var img1 = System.Drawing.Image.FromStream(str1);
-                        if (GebKlasse == 1)
+                        if (bytPassivhausTyp == 1)
                         {
-                            e.Graphics.DrawImage(img1, x - x + o1 + 5, 180);
+                            e.Graphics.DrawImage(img1, o1 + 5, 180);
                         }
                         else
                         {
-                            e.Graphics.DrawImage(img1, x - x + o1 + 5, 176);
+                            e.Graphics.DrawImage(img1, o1 + 5, 176);
                         }
                     }
 
@@ -517,27 +516,28 @@ namespace WindowsFormsApplication1
                     {
                         var str1 = assembly.GetManifestResourceStream(resource);
                         var img1 = System.Drawing.Image.FromStream(str1);
-                        // Empty boxes go on both lines when GebKlasse is 1 or _Passivhaus is 0.
-                        // For _Passivhaus 1 or 2 only the other line gets one, and for 3 neither
-                        // does. Values above 3 put neither an empty nor a set box on either line.
-                        if (GebKlasse == 1)
+                        // Empty boxes go on both lines when bytPassivhausTyp is 1 or
+                        // bytPassivhausSubtyp is 0. For bytPassivhausSubtyp 1 or 2 only the other
+                        // line gets one, and for 3 neither does. Values above 3 put neither an
+                        // empty nor a set box on either line.
+                        if (bytPassivhausTyp == 1)
                         {
-                            e.Graphics.DrawImage(img1, x - x + o1 + 9, 184);
-                            e.Graphics.DrawImage(img1, x - x + o1 + 9, 189);
+                            e.Graphics.DrawImage(img1, o1 + 9, 184);
+                            e.Graphics.DrawImage(img1, o1 + 9, 189);
                         }
 
-                        else if (_Passivhaus == 0) // auf nein setzen
+                        else if (bytPassivhausSubtyp == 0) // auf nein setzen
                         {
-                            e.Graphics.DrawImage(img1, x - x + o1 + 9, 184);
-                            e.Graphics.DrawImage(img1, x - x + o1 + 9, 189);
+                            e.Graphics.DrawImage(img1, o1 + 9, 184);
+                            e.Graphics.DrawImage(img1, o1 + 9, 189);
                         }
-                        else if (_Passivhaus == 1) // auf ja Heizwärmebedarf setzen
+                        else if (bytPassivhausSubtyp == 1) // auf ja Heizwärmebedarf setzen
                         {
-                            e.Graphics.DrawImage(img1, x - x + o1 + 9, 189);
+                            e.Graphics.DrawImage(img1, o1 + 9, 189);
                         }
-                        else if (_Passivhaus == 2) // auf ja Nutzkältebedarf setzen
+                        else if (bytPassivhausSubtyp == 2) // auf ja Nutzkältebedarf setzen
                         {
-                            e.Graphics.DrawImage(img1, x - x + o1 + 9, 184);
+                            e.Graphics.DrawImage(img1, o1 + 9, 184);
                         }
                     }
 
@@ -547,21 +547,21 @@ namespace WindowsFormsApplication1
                         var str1 = assembly.GetManifestResourceStream(resource);
                         var img1 = System.Drawing.Image.FromStream(str1);
                         // Set boxes mirror the empty ones. 1 marks the heating line (184), 2 the
-                        // cooling line (189), and 3 both. With GebKlasse 1 none is set.
-                        if (GebKlasse != 1)
+                        // cooling line (189), and 3 both. With bytPassivhausTyp 1 none is set.
+                        if (bytPassivhausTyp != 1)
                         {
-                            if (_Passivhaus == 1) // Heizwärme
+                            if (bytPassivhausSubtyp == 1) // Heizwärme
                             {
-                                e.Graphics.DrawImage(img1, x - x + o1 + 9, 184);
+                                e.Graphics.DrawImage(img1, o1 + 9, 184);
                             }
-                            else if (_Passivhaus == 2) // Nutzkälte
+                            else if (bytPassivhausSubtyp == 2) // Nutzkälte
                             {
-                                e.Graphics.DrawImage(img1, x - x + o1 + 9, 189);
+                                e.Graphics.DrawImage(img1, o1 + 9, 189);
                             }
-                            else if (_Passivhaus == 3) // Passivhaus Beide
+                            else if (bytPassivhausSubtyp == 3) // Passivhaus Beide
                             {
-                                e.Graphics.DrawImage(img1, x - x + o1 + 9, 184);
-                                e.Graphics.DrawImage(img1, x - x + o1 + 9, 189);
+                                e.Graphics.DrawImage(img1, o1 + 9, 184);
+                                e.Graphics.DrawImage(img1, o1 + 9, 189);
                             }
                         }
                     }
