@@ -60,14 +60,14 @@ namespace WindowsFormsApplication1
         private void frm_Checkliste_Seite_Load(object sender, EventArgs e)
         {
             string Aufruf;
-            string Ueberschrift = "", Subtext = "", A1 = "", A2 = "", A3 = "", A4 = "", A5 = "", iLief = "";
+            string Ueberschrift = "", Subtext = "", A1 = "", A2 = "", A3 = "", A4 = "", A5 = "", A6 = "";
             byte Auswahl = 0;
             int intTop = 39;
 
             bAktualisierung = true;
             for (int g = 0; g < intFragen.Length; g++)
             {
-                Aufruf = fh.objGIS.ChecklisteGetTexte(intCheckliste, intFragen[g], ref Ueberschrift, ref Subtext, ref A1, ref A2, ref A3, ref A4, ref A5, ref iLief);
+                Aufruf = fh.objGIS.ChecklisteGetTexte(intCheckliste, intFragen[g], ref Ueberschrift, ref Subtext, ref A1, ref A2, ref A3, ref A4, ref A5, ref A6);
                 if (Aufruf != "OK")
                 {
                     MessageBox.Show(Aufruf, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);

@@ -93,14 +93,14 @@ namespace WindowsFormsApplication1
         {
             byte F;
             string Aufruf;
-            string Ueberschrift = "", Subtext = "", A1 = "", A2 = "", A3 = "", A4 = "", A5 = "", iLief = "";
+            string Ueberschrift = "", Subtext = "", A1 = "", A2 = "", A3 = "", A4 = "", A5 = "", A6 = "";
             byte Auswahl = 0;
 
             // *** Notaus-Anlage
             F = 17;
             // The same text variables are reused for all four questions. Question 17 uses only A1
-            // to A3, and iLief is not used on this page.
-            Aufruf = fh.objGIS.ChecklisteGetTexte(1, F, ref Ueberschrift, ref Subtext, ref A1, ref A2, ref A3, ref A4, ref A5, ref iLief);
+            // to A3, and A6 is not used on this page.
+            Aufruf = fh.objGIS.ChecklisteGetTexte(1, F, ref Ueberschrift, ref Subtext, ref A1, ref A2, ref A3, ref A4, ref A5, ref A6);
             // On any failure the rest of Load is skipped, so the remaining groups keep their
             // designer placeholder texts.
             if (Aufruf != "OK")
@@ -142,7 +142,7 @@ namespace WindowsFormsApplication1
 
             // *** Externe Klimageraete
             F = 18;
-            Aufruf = fh.objGIS.ChecklisteGetTexte(1, F, ref Ueberschrift, ref Subtext, ref A1, ref A2, ref A3, ref A4, ref A5, ref iLief);
+            Aufruf = fh.objGIS.ChecklisteGetTexte(1, F, ref Ueberschrift, ref Subtext, ref A1, ref A2, ref A3, ref A4, ref A5, ref A6);
             if (Aufruf != "OK")
             {
                 MessageBox.Show(Aufruf, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -176,7 +176,7 @@ namespace WindowsFormsApplication1
 
             // *** Probleme mit Ursache bei Kondensat
             F = 19;
-            Aufruf = fh.objGIS.ChecklisteGetTexte(1, F, ref Ueberschrift, ref Subtext, ref A1, ref A2, ref A3, ref A4, ref A5, ref iLief);
+            Aufruf = fh.objGIS.ChecklisteGetTexte(1, F, ref Ueberschrift, ref Subtext, ref A1, ref A2, ref A3, ref A4, ref A5, ref A6);
             if (Aufruf != "OK")
             {
                 MessageBox.Show(Aufruf, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -221,7 +221,7 @@ namespace WindowsFormsApplication1
 
             // *** Feuchte/ Taupunkt-Regelung
             F = 20;
-            Aufruf = fh.objGIS.ChecklisteGetTexte(1, F, ref Ueberschrift, ref Subtext, ref A1, ref A2, ref A3, ref A4, ref A5, ref iLief);
+            Aufruf = fh.objGIS.ChecklisteGetTexte(1, F, ref Ueberschrift, ref Subtext, ref A1, ref A2, ref A3, ref A4, ref A5, ref A6);
             if (Aufruf != "OK")
             {
                 MessageBox.Show(Aufruf, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);

@@ -616,16 +616,16 @@ namespace WindowsFormsApplication1
 		{
 			byte Auswahl=0;
 			string TextStatus;
-			string texT1="";
+			string texTitel="";
 			string texA1="";
 			string texA2="";
 			string texA3="";
 			string texA4="";
-			string texT2="";
-			string texT3="";
-			string texT4="";
+			string texSubtext="";
+			string texA5="";
+			string texA6="";
 			
-			TextStatus=fh.objGIS.ChecklisteGetTexte(3, 6, ref texT1, ref texT2, ref texA1, ref texA2, ref texA3, ref texA4, ref texT3, ref texT4);
+			TextStatus=fh.objGIS.ChecklisteGetTexte(3, 6, ref texTitel, ref texSubtext, ref texA1, ref texA2, ref texA3, ref texA4, ref texA5, ref texA6);
 			if (TextStatus!="OK")
 			{
 				MessageBox.Show(TextStatus, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -639,8 +639,8 @@ namespace WindowsFormsApplication1
 				return;
 			}
 		
-			lblTitelA.Text=texT1;
-			lblSubtextA.Text=texT2;
+			lblTitelA.Text=texTitel;
+			lblSubtextA.Text=texSubtext;
 			lblAuswahlA1.Text=texA1;
 			lblAuswahlA2.Text=texA2;
 			lblAuswahlA3.Text=texA3;
@@ -664,7 +664,7 @@ namespace WindowsFormsApplication1
 			}
 			intGeladen=1;
 
-			TextStatus=fh.objGIS.ChecklisteGetTexte(3, 7, ref texT1, ref texT2, ref texA1, ref texA2, ref texA3, ref texA4, ref texT3, ref texT4);
+			TextStatus=fh.objGIS.ChecklisteGetTexte(3, 7, ref texTitel, ref texSubtext, ref texA1, ref texA2, ref texA3, ref texA4, ref texA5, ref texA6);
 			if (TextStatus!="OK")
 			{
 				MessageBox.Show(TextStatus, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -678,8 +678,8 @@ namespace WindowsFormsApplication1
 				return;
 			}
 		
-			lblTitelB.Text=texT1;
-			lblSubtextB.Text=texT2;
+			lblTitelB.Text=texTitel;
+			lblSubtextB.Text=texSubtext;
 			lblAuswahlB1.Text=texA1;
 			lblAuswahlB2.Text=texA2;
 			lblAuswahlB3.Text=texA3;
@@ -701,7 +701,7 @@ namespace WindowsFormsApplication1
 			}
 			intGeladen=2;
 
-			TextStatus=fh.objGIS.ChecklisteGetTexte(3, 8, ref texT1, ref texT2, ref texA1, ref texA2, ref texA3, ref texA4, ref texT3, ref texT4);
+			TextStatus=fh.objGIS.ChecklisteGetTexte(3, 8, ref texTitel, ref texSubtext, ref texA1, ref texA2, ref texA3, ref texA4, ref texA5, ref texA6);
 			if (TextStatus!="OK")
 			{
 				MessageBox.Show(TextStatus, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -715,12 +715,12 @@ namespace WindowsFormsApplication1
 				return;
 			}
 		
-			lblTitelC.Text=texT1;
-			lblSubtextC.Text=texT2;
+			lblTitelC.Text=texTitel;
+			lblSubtextC.Text=texSubtext;
 			lblAuswahlC1.Text=texA1;
 			lblAuswahlC2.Text=texA2;
 			lblAuswahlC3.Text=texA3;
-			// Only item 8 has a fourth choice, so texA4 is shown here alone. texT3 and texT4 are
+			// Only item 8 has a fourth choice, so texA4 is shown here alone. texA5 and texA6 are
 			// never shown on this page.
 			lblAuswahlC4.Text=texA4;
 			if (Auswahl==1)
