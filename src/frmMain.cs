@@ -248,15 +248,15 @@ namespace WindowsFormsApplication1
             // Page index of the checklist wizard, from 1 to 12. It leaves that range to end the
             // loop: 0 when the first page steps back or a page is closed any other way, 13 after
             // OK on the last page.
-            Int32 ptrCheckliste = 1;
+            Int32 intSeite = 1;
 
             if (objGIP != null)
             {
                 // Each page is a new modal form, so moving back and forth rebuilds the page from
                 // the project data.
-                while ((ptrCheckliste > 0) && (ptrCheckliste <= 12))
+                while ((intSeite > 0) && (intSeite <= 12))
                 {
-                    switch (ptrCheckliste)
+                    switch (intSeite)
                     {
                         case 1:
                             objCheckliste_01 = new frm_EE_Checkliste_01(this);
@@ -310,11 +310,11 @@ namespace WindowsFormsApplication1
                     // Retry means "back", OK means "next", and any other result ends the wizard.
                     // Example: OK on pages 1 to 12 takes the index to 13.
                     if (Result == DialogResult.Retry)
-                        ptrCheckliste--;
+                        intSeite--;
                     else if (Result == DialogResult.OK)
-                        ptrCheckliste++;
+                        intSeite++;
                     else
-                        ptrCheckliste = 0;
+                        intSeite = 0;
                 }
             }
             else
@@ -403,15 +403,15 @@ namespace WindowsFormsApplication1
             frm_GIQ_Checkliste_Sicherheit_02 objCheckliste_02;
             frm_GIQ_Checkliste_Sicherheit_03 objCheckliste_03;
             DialogResult Result = DialogResult.None;
-            Int32 ptrCheckliste = 1;
+            Int32 intSeite = 1;
 
             if (objGIP != null)
             {
                 // Same back/next wizard as the energy checklist, with three pages. Retry on page 1
                 // or OK on page 3 ends it.
-                while ((ptrCheckliste > 0) && (ptrCheckliste <= 3))
+                while ((intSeite > 0) && (intSeite <= 3))
                 {
-                    switch (ptrCheckliste)
+                    switch (intSeite)
                     {
                         case 1:
                             objCheckliste_01 = new frm_GIQ_Checkliste_Sicherheit_01(this);
@@ -427,11 +427,11 @@ namespace WindowsFormsApplication1
                             break;
                     }
                     if (Result == DialogResult.Retry)
-                        ptrCheckliste--;
+                        intSeite--;
                     else if (Result == DialogResult.OK)
-                        ptrCheckliste++;
+                        intSeite++;
                     else
-                        ptrCheckliste = 0;
+                        intSeite = 0;
                 }
             }
             else
@@ -444,14 +444,14 @@ namespace WindowsFormsApplication1
             frm_GIQ_Checkliste_Komfort_02 objCheckliste_02;
             frm_GIQ_Checkliste_Komfort_03 objCheckliste_03;
             DialogResult Result = DialogResult.None;
-            Int32 ptrCheckliste = 1;
+            Int32 intSeite = 1;
 
             if (objGIP != null)
             {
                 // Same back/next wizard with three pages as the safety checklist.
-                while ((ptrCheckliste > 0) && (ptrCheckliste <= 3))
+                while ((intSeite > 0) && (intSeite <= 3))
                 {
-                    switch (ptrCheckliste)
+                    switch (intSeite)
                     {
                         case 1:
                             objCheckliste_01 = new frm_GIQ_Checkliste_Komfort_01(this);
@@ -467,11 +467,11 @@ namespace WindowsFormsApplication1
                             break;
                     }
                     if (Result == DialogResult.Retry)
-                        ptrCheckliste--;
+                        intSeite--;
                     else if (Result == DialogResult.OK)
-                        ptrCheckliste++;
+                        intSeite++;
                     else
-                        ptrCheckliste = 0;
+                        intSeite = 0;
                 }
             }
             else
