@@ -321,8 +321,8 @@ namespace WindowsFormsApplication1
         /// </summary>
         private void AktualisiereEnabledDisabled(int intFrage, byte bytAuswahl)
         {
-            int NummerStart, NummerEnde, I;
-            string Antwort;
+            int I;
+            string Aufruf;
 
             if (intFrage == 17)
             {
@@ -341,15 +341,14 @@ namespace WindowsFormsApplication1
                     lblTitelD.Enabled = false;
                     optAuswahlD0.Checked = true;
                     // Alle nachfolgenden Entscheidungen auf leer, da einmalig aufzurufen
-                    NummerStart = 18; NummerEnde = 26;
                     // Covers 18 to 26, which includes questions beyond this page's 17 to 20. The
                     // first failed write stops the loop and leaves the rest unchanged.
-                    for (I = NummerStart; I <= NummerEnde; I++)
+                    for (I = 18; I <= 26; I++)
                     {
-                        Antwort = fh.objGIP.ChecklisteSet(1, I, 0);
-                        if (Antwort != "OK")
+                        Aufruf = fh.objGIP.ChecklisteSet(1, I, 0);
+                        if (Aufruf != "OK")
                         {
-                            MessageBox.Show(Antwort, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            MessageBox.Show(Aufruf, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             return;
                         }
                     }
@@ -366,20 +365,19 @@ namespace WindowsFormsApplication1
 
                     // Question 18 is disabled here, so its stored answer is cleared along with 20
                     // to 26.
-                    Antwort = fh.objGIP.ChecklisteSet(1, 18, 0);
-                    if (Antwort != "OK")
+                    Aufruf = fh.objGIP.ChecklisteSet(1, 18, 0);
+                    if (Aufruf != "OK")
                     {
-                        MessageBox.Show(Antwort, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        MessageBox.Show(Aufruf, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
                     }
                     // Alle nachfolgenden Entscheidungen auf leer, da einmalig aufzurufen
-                    NummerStart = 20; NummerEnde = 26;
-                    for (I = NummerStart; I <= NummerEnde; I++)
+                    for (I = 20; I <= 26; I++)
                     {
-                        Antwort = fh.objGIP.ChecklisteSet(1, I, 0);
-                        if (Antwort != "OK")
+                        Aufruf = fh.objGIP.ChecklisteSet(1, I, 0);
+                        if (Aufruf != "OK")
                         {
-                            MessageBox.Show(Antwort, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            MessageBox.Show(Aufruf, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             return;
                         }
                     }
@@ -400,10 +398,10 @@ namespace WindowsFormsApplication1
                     lblTitelC.Enabled = true;
                     lblTitelD.Enabled = false;
                     optAuswahlD0.Checked = true;
-                    Antwort = fh.objGIP.ChecklisteSet(1, 20, 0);
-                    if (Antwort != "OK")
+                    Aufruf = fh.objGIP.ChecklisteSet(1, 20, 0);
+                    if (Aufruf != "OK")
                     {
-                        MessageBox.Show(Antwort, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        MessageBox.Show(Aufruf, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
                     }
                 }
@@ -414,10 +412,10 @@ namespace WindowsFormsApplication1
                     optAuswahlC0.Checked = true;
                     // This failure has no return statement, and the method ends right after it
                     // anyway.
-                    Antwort = fh.objGIP.ChecklisteSet(1, 19, 0);
-                    if (Antwort != "OK")
+                    Aufruf = fh.objGIP.ChecklisteSet(1, 19, 0);
+                    if (Aufruf != "OK")
                     {
-                        MessageBox.Show(Antwort, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        MessageBox.Show(Aufruf, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
             }
@@ -431,7 +429,7 @@ namespace WindowsFormsApplication1
         private void SpeichereDaten()
         {
             byte bytAntwort;
-            string Antwort;
+            string Aufruf;
 
             // *** Notaus-Anlage
             if (intGeladen < 1) return;
@@ -453,10 +451,10 @@ namespace WindowsFormsApplication1
             }
             // Disabled groups are saved as 0 because their hidden button was checked when they
             // were reset.
-            Antwort = fh.objGIP.ChecklisteSet(1, 17, bytAntwort);
-            if (Antwort != "OK")
+            Aufruf = fh.objGIP.ChecklisteSet(1, 17, bytAntwort);
+            if (Aufruf != "OK")
             {
-                MessageBox.Show(Antwort, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(Aufruf, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
             // *** Probleme mit Ext. Klimageraeten
@@ -473,10 +471,10 @@ namespace WindowsFormsApplication1
             {
                 bytAntwort = 0;
             }
-            Antwort = fh.objGIP.ChecklisteSet(1, 18, bytAntwort);
-            if (Antwort != "OK")
+            Aufruf = fh.objGIP.ChecklisteSet(1, 18, bytAntwort);
+            if (Aufruf != "OK")
             {
-                MessageBox.Show(Antwort, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(Aufruf, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
             // *** Probleme mit Ursache bei Kondensat
@@ -505,10 +503,10 @@ namespace WindowsFormsApplication1
             {
                 bytAntwort = 0;
             }
-            Antwort = fh.objGIP.ChecklisteSet(1, 19, bytAntwort);
-            if (Antwort != "OK")
+            Aufruf = fh.objGIP.ChecklisteSet(1, 19, bytAntwort);
+            if (Aufruf != "OK")
             {
-                MessageBox.Show(Antwort, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(Aufruf, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
             // *** Feuchte/ Taupunkt-Regelung
@@ -533,10 +531,10 @@ namespace WindowsFormsApplication1
             {
                 bytAntwort = 0;
             }
-            Antwort = fh.objGIP.ChecklisteSet(1, 20, bytAntwort);
-            if (Antwort != "OK")
+            Aufruf = fh.objGIP.ChecklisteSet(1, 20, bytAntwort);
+            if (Aufruf != "OK")
             {
-                MessageBox.Show(Antwort, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(Aufruf, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
