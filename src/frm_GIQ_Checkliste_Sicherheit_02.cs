@@ -31,22 +31,22 @@ namespace WindowsFormsApplication1
         /// </summary>
         private void frm_Checkliste_Sicherheit2_Load(object sender, EventArgs e)
         {
-            string strergebnis, strUeberschrift = "", strSubtext = "", strAuswahl1 = "", strAuswahl2 = "", strAuswahl3 = "", strAuswahl4 = "", strKommentar = "", strHinweis = "";
+            string strErgebnis, strUeberschrift = "", strSubtext = "", strAuswahl1 = "", strAuswahl2 = "", strAuswahl3 = "", strAuswahl4 = "", strKommentar = "", strHinweis = "";
             byte bytAuswahlGespeichert = 0;
 
             // Texte holen
-            strergebnis = fh.objGIS.ChecklisteGetTexte(2, 4, ref strUeberschrift, ref strSubtext, ref strAuswahl1, ref strAuswahl2, ref strAuswahl3, ref strAuswahl4, ref strKommentar, ref strHinweis);
-            if (strergebnis != "OK")
+            strErgebnis = fh.objGIS.ChecklisteGetTexte(2, 4, ref strUeberschrift, ref strSubtext, ref strAuswahl1, ref strAuswahl2, ref strAuswahl3, ref strAuswahl4, ref strKommentar, ref strHinweis);
+            if (strErgebnis != "OK")
             {
-                MessageBox.Show(strergebnis, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(strErgebnis, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
 
             // Vorhandene Daten holen
-            strergebnis = fh.objGIP.ChecklisteAuswahlGet(2, 4, ref bytAuswahlGespeichert);
-            if (strergebnis != "OK")
+            strErgebnis = fh.objGIP.ChecklisteAuswahlGet(2, 4, ref bytAuswahlGespeichert);
+            if (strErgebnis != "OK")
             {
-                MessageBox.Show(strergebnis, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(strErgebnis, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
 
@@ -67,18 +67,18 @@ namespace WindowsFormsApplication1
             intGeladen = 1;
 
             // Texte holen
-            strergebnis = fh.objGIS.ChecklisteGetTexte(2, 5, ref strUeberschrift, ref strSubtext, ref strAuswahl1, ref strAuswahl2, ref strAuswahl3, ref strAuswahl4, ref strKommentar, ref strHinweis);
-            if (strergebnis != "OK")
+            strErgebnis = fh.objGIS.ChecklisteGetTexte(2, 5, ref strUeberschrift, ref strSubtext, ref strAuswahl1, ref strAuswahl2, ref strAuswahl3, ref strAuswahl4, ref strKommentar, ref strHinweis);
+            if (strErgebnis != "OK")
             {
-                MessageBox.Show(strergebnis, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(strErgebnis, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
 
             // Vorhandene Daten holen
-            strergebnis = fh.objGIP.ChecklisteAuswahlGet(2, 5, ref bytAuswahlGespeichert);
-            if (strergebnis != "OK")
+            strErgebnis = fh.objGIP.ChecklisteAuswahlGet(2, 5, ref bytAuswahlGespeichert);
+            if (strErgebnis != "OK")
             {
-                MessageBox.Show(strergebnis, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(strErgebnis, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
 
@@ -97,18 +97,18 @@ namespace WindowsFormsApplication1
             intGeladen = 2;
 
             // Texte holen
-            strergebnis = fh.objGIS.ChecklisteGetTexte(2, 6, ref strUeberschrift, ref strSubtext, ref strAuswahl1, ref strAuswahl2, ref strAuswahl3, ref strAuswahl4, ref strKommentar, ref strHinweis);
-            if (strergebnis != "OK")
+            strErgebnis = fh.objGIS.ChecklisteGetTexte(2, 6, ref strUeberschrift, ref strSubtext, ref strAuswahl1, ref strAuswahl2, ref strAuswahl3, ref strAuswahl4, ref strKommentar, ref strHinweis);
+            if (strErgebnis != "OK")
             {
-                MessageBox.Show(strergebnis, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(strErgebnis, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
 
             // Vorhandene Daten holen
-            strergebnis = fh.objGIP.ChecklisteAuswahlGet(2, 6, ref bytAuswahlGespeichert);
-            if (strergebnis != "OK")
+            strErgebnis = fh.objGIP.ChecklisteAuswahlGet(2, 6, ref bytAuswahlGespeichert);
+            if (strErgebnis != "OK")
             {
-                MessageBox.Show(strergebnis, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(strErgebnis, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
 
